@@ -1,0 +1,47 @@
+namespace Telrovia.Common.MessagePart
+{
+    public class LogResult : MessagePartBase
+    {
+        /// <summary>
+        /// A stored result id that is missing is written back as NoResult, so the getter never
+        /// returns null after construction through this path.
+        /// </summary>
+        public LogResult(string xmlData) : base(xmlData) 
+        {
+            NotifyResultTypeId = NotifyResultTypeId ?? Lookups.NotifyResultType.NoResult.NotifyResultTypeId;
+        }
+
+        public int? NotifyResultTypeId
+        {
+            get { return GetInt("NotifyResultTypeId"); }
+            set { this.SetValue("NotifyResultTypeId", value); }
+        }
+
+        public string CustomNotifyResultText
+        {
+            get { return GetString("CustomNotifyResultText"); }
+            set { this.SetValue("CustomNotifyResultText", value); }
+        }
+
+        public override string ToDescriptiveString()
+        {
+            // A custom result shows its own text; otherwise the lookup description of the result
+            // type is shown.
+            if (NotifyResultTypeId == Lookups.NotifyResultType.CustomResult.NotifyResultTypeId)
+                return CustomNotifyResultText;
+            else
+                return Lookups.NotifyResultType.GetDescription(NotifyResultTypeId ?? Lookups.NotifyResultType.NoResult.NotifyResultTypeId);
+        }
+
+
+        public override int NotifyMessagePartTypeId
+        {
+            get { return 14; }
+        }
+
+        protected override string GetInternalMessageString()
+        {
+            return "[LogResult: " + ToDescriptiveString() + "]";
+        }
+    }
+}

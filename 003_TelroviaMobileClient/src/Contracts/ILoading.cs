@@ -1,0 +1,7 @@
+namespace Telrovia.Mobile.Client.Contracts
+{
+    public interface ILoading
+    {
+        bool IsLoading { get; set; }
+    }
+}

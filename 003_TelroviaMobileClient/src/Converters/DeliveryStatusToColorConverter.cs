@@ -1,0 +1,45 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+namespace Telrovia.Mobile.Client.Converters
+{
+    public class DeliveryStatusToColorConverter : IValueConverter
+    {
+        private static Util Util => Util.Current;
+
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            try
+            {
+                // Only int status codes are accepted; a null or other type throws, is logged, and
+                // shows gray.
+                var deliveryStatus = (int) value;
+
+                // Codes 2, 3 and 4 get distinct colors; every other code, including unknown future
+                // ones, is gray.
+                switch (deliveryStatus)
+                {
+                    case 2:
+                        return Color.Blue;
+                    case 4:
+                        return Color.LightGreen;
+                    case 3:
+                        return Color.DarkGreen;
+                    default:
+                        return Color.Gray;
+                }
+            }
+            catch (Exception e)
+            {
+                Util.Log(e);
+                return Color.Gray;
+            }
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Telrovia.Mobile.Client
+{
+    public enum EventType
+    {
+        MoreInfo, SupportRequest, LogInSuccess, LogInFailure
+    }
+}

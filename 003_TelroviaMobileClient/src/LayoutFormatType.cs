@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+
+
+namespace Telrovia.Mobile.Client
+{
+    public enum LayoutFormatType
+    {
+        Auto, Horizontal, Veritical
+    }
+}
