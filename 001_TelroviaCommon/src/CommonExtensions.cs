@@ -72,8 +72,7 @@ namespace Telrovia.Common
 
         public static string ToXmlString(this object objectToExport, Type type)
         {
-            // Serializes with the runtime type of the object; the type argument is not used here.
-            var serializer = new DataContractSerializer(objectToExport.GetType());
+            var serializer = new DataContractSerializer(type);
             using (var stream = new MemoryStream())
             {
                 serializer.WriteObject(stream, objectToExport);
@@ -160,6 +159,11 @@ namespace Telrovia.Common
             }
 
             return defaultString;
+        }
+
+        public static string F(this string format, params object[] args)
+        {
+            return string.Format(format, args);
         }
 
         public static string IfDifferent(this string stringToCheck, string differentString)

@@ -79,7 +79,7 @@ namespace Telrovia.Common
             if (ret.Length == 10 && ret.StartsWith("000"))
             {
                 if (!string.IsNullOrEmpty(defaultAreaCode))
-                    ret = ret.Replace("000", defaultAreaCode);
+                    ret = defaultAreaCode + ret.Substring(3);
             }
 
             // 7 digit local numbers are assumed to be local NPA (formatted as NNN-XXXX)
@@ -212,7 +212,7 @@ namespace Telrovia.Common
             return (int)DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
         }
 
-        public static string BuildShortString(string longString, int length)
+        public static string BuildShortString(this string longString, int length)
         {
             if (string.IsNullOrEmpty(longString))
                 longString = string.Empty;

@@ -349,13 +349,13 @@ namespace Telrovia.Common
                     return false;
                 }
 
-                // These lists include the wrapper itself at index 0, while the loop bound counts
-                // descendants only. The last descendant node is therefore not visited by the loop.
+                // These lists include the wrapper itself at index 0, so the loop runs over the
+                // whole list to reach the last descendant node too.
                 var leftNodes = leftElement.DescendantNodesAndSelf().ToList();
                 var rightNodes = rightElement.DescendantNodesAndSelf().ToList();
 
                 // We can stop checking when we reach the end of the shortest list
-                for( int counter = 0; counter < leftElement.DescendantNodes().Count(); counter++ )
+                for( int counter = 0; counter < leftNodes.Count; counter++ )
                 {
                     XNode leftNode = leftNodes[ counter ];
                     XNode rightNode = rightNodes[ counter ];

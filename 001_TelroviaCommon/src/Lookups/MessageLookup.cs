@@ -514,20 +514,4 @@ namespace Telrovia.Common.Lookups
 			return MessageThrottleTypes.FirstOrDefault(l => l.Value == value);
 		}
 	}
-
-	/// <summary>
-	/// Lookup entry that carries an optional day count alongside the shared lookup fields.
-	/// </summary>
-	public class NotifyCallingRuleTypeLookup : LookupValue
-	{
-		/// <summary>
-		/// Nullable, so "no day count" is kept distinct from 0. The internal setter limits
-		/// assignment to this assembly.
-		/// </summary>
-		public int? DaysAdvanced { get; internal set; }
-
-		public NotifyCallingRuleTypeLookup()
-		{
-		}
-	}
 }

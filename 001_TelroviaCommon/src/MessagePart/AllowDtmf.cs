@@ -54,7 +54,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.AllowDtmf;
+                return Lookups.NotifyMessagePartType.AllowDtmf;
             }
         }
 

@@ -63,7 +63,7 @@ namespace Telrovia.Common.MessagePart
             get
             {
                 // An unset or non-numeric value falls back to the WeekDayMonthDay format.
-                return GetInt( "DateTimeFormatTypeId" ).GetValueOrDefault( ( int )NotifyDateTimeFormatTypeIds.WeekDayMonthDay );
+                return GetInt( "DateTimeFormatTypeId" ).GetValueOrDefault( Lookups.DateTimeFormatType.DayOfWeekAndTime );
             }
             set
             {
@@ -137,7 +137,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.ApptDetails;
+                return Lookups.NotifyMessagePartType.ApptDetails;
             }
         }
 

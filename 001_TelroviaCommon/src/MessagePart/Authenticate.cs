@@ -152,7 +152,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.Authenticate;
+                return Lookups.NotifyMessagePartType.Authenticate;
             }
         }
 

@@ -11,7 +11,7 @@ namespace Telrovia.Common.MessagePart
             // An unset or non-numeric length is written back as ThreeSeconds during construction.
             // The XML therefore always holds a length afterwards, and this write can raise
             // PropertyChanged.
-            BreakLengthTypeId = BreakLengthTypeId ?? ( int )BreakLengthType.BreakLengthTypeIds.ThreeSeconds;
+            BreakLengthTypeId = BreakLengthTypeId ?? BreakLengthType.medium;
         }
 
         #endregion
@@ -50,7 +50,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.Break;
+                return Lookups.NotifyMessagePartType.Break;
             }
         }
 

@@ -109,7 +109,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.CaptureDigits;
+                return Lookups.NotifyMessagePartType.CaptureDigits;
             }
         }
 

@@ -39,7 +39,7 @@ namespace Telrovia.Common.MessagePart
                                 JumpToNotifyMessageName = (string)r.Element("JumpToNotifyMessageName"),
                                 GotoLabelName = (string)r.Element("GotoLabelName"),
                                 ResponseActionTypeId = (int)r.Element("ResponseActionTypeId"),
-                                NotifyResultTypeId = (int?)r.Element("NotifyResultTypeId"),
+                                NotifyResultTypeId = (int?)GetLongNoName((string)r.Element("NotifyResultTypeId")),
                                 CustomNotifyResultText = (string)r.Element("CustomNotifyResultText"),
                             }).ToList(); 
                 }
@@ -128,10 +128,10 @@ namespace Telrovia.Common.MessagePart
             // The id is regenerated on every construction and never persisted, so it only
             // distinguishes items within one loaded list.
             this.UniqueId = Guid.NewGuid().ToString("N");
-            this.ResponseActionTypeId = Lookups.ResponseActionType.LogResultType.NotifyResponseActionTypeId;
+            this.ResponseActionTypeId = Lookups.ResponseActionType.LogResultType.Id;
             this.JumpToNotifyMessageName = String.Empty;
             this.CustomNotifyResultText = String.Empty;
-            this.NotifyResultTypeId = Lookups.NotifyResultType.NoResult.NotifyResultTypeId;
+            this.NotifyResultTypeId = Lookups.NotifyResultType.Unknown;
             this.GotoLabelName = String.Empty;
         }
 
@@ -160,20 +160,20 @@ namespace Telrovia.Common.MessagePart
             {
                 var at = this.ResponseActionTypeId;
 
-                if (at == Lookups.ResponseActionType.MessageJumpType.NotifyResponseActionTypeId)
+                if (at == Lookups.ResponseActionType.MessageJumpType.Id)
                     return Lookups.ResponseActionType.MessageJumpType.Description + ": " + JumpToNotifyMessageName;
-                else if (at == Lookups.ResponseActionType.GotoLabelType.NotifyResponseActionTypeId)
+                else if (at == Lookups.ResponseActionType.GotoLabelType.Id)
                     return Lookups.ResponseActionType.GotoLabelType.Description + ": " + GotoLabelName;
-                else if (at == Lookups.ResponseActionType.LogResultType.NotifyResponseActionTypeId)
+                else if (at == Lookups.ResponseActionType.LogResultType.Id)
                 { 
                     var result = Lookups.ResponseActionType.LogResultType.Description + ": ";
 
                     // A custom result shows its free text; any other result, or a missing one
                     // treated as NoResult, shows the lookup description.
-                    if (this.NotifyResultTypeId == Lookups.NotifyResultType.CustomResult.NotifyResultTypeId)
+                    if (this.NotifyResultTypeId == Lookups.NotifyResultType.Custom)
                         result += this.CustomNotifyResultText;
                     else
-                        result += Lookups.NotifyResultType.GetDescription(this.NotifyResultTypeId ?? Lookups.NotifyResultType.NoResult.NotifyResultTypeId);
+                        result += Lookups.NotifyResultType.GetDescription(this.NotifyResultTypeId ?? Lookups.NotifyResultType.Unknown);
 
                     return result;
                 }

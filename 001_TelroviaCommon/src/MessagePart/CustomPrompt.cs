@@ -57,7 +57,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.CustomPrompt;
+                return Lookups.NotifyMessagePartType.CustomPrompt;
             }
         }
 

@@ -178,7 +178,7 @@ namespace Telrovia.Common.MessagePart
             {
                 // Each digit setting falls back to the key named in the default menu text: Four,
                 // Seven, Nine, One, Zero, and ExitCall for exit.
-                return ( DigitType )( GetInt( "ReplayDigitType" ) ?? ( int )DigitType.Four );
+                return ( DigitType )( GetInt( "ReplayDigitType" ) ?? ( int )DigitType._4 );
             }
             set
             {
@@ -190,7 +190,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( DigitType )( GetInt( "EraseDigitType" ) ?? ( int )DigitType.Seven );
+                return ( DigitType )( GetInt( "EraseDigitType" ) ?? ( int )DigitType._7 );
             }
             set
             {
@@ -202,7 +202,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( DigitType )( GetInt( "SaveDigitType" ) ?? ( int )DigitType.Nine );
+                return ( DigitType )( GetInt( "SaveDigitType" ) ?? ( int )DigitType._9 );
             }
             set
             {
@@ -214,7 +214,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( DigitType )( GetInt( "DateAndTimeDigitType" ) ?? ( int )DigitType.One );
+                return ( DigitType )( GetInt( "DateAndTimeDigitType" ) ?? ( int )DigitType._1 );
             }
             set
             {
@@ -226,7 +226,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( DigitType )( GetInt( "RepeatMenuDigitType" ) ?? ( int )DigitType.Zero );
+                return ( DigitType )( GetInt( "RepeatMenuDigitType" ) ?? ( int )DigitType._0 );
             }
             set
             {
@@ -238,7 +238,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( DigitType )( GetInt( "ExitDigitType" ) ?? ( int )DigitType.ExitCall );
+                return ( DigitType )( GetInt( "ExitDigitType" ) ?? ( int )DigitType.Star );
             }
             set
             {
@@ -261,7 +261,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.Enumerate;
+                return Lookups.NotifyMessagePartType.Enumerate;
             }
         }
 

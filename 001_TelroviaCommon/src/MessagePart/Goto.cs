@@ -12,7 +12,7 @@ namespace Telrovia.Common.MessagePart
         {
             // An unset type is written back as Label during construction, which can raise
             // PropertyChanged.
-            GotoTypeId = GotoTypeId ?? ( int )GotoType.GotoTypeIds.Label;
+            GotoTypeId = GotoTypeId ?? GotoType.Label;
         }
 
         #endregion
@@ -92,7 +92,7 @@ namespace Telrovia.Common.MessagePart
         public override string ToDescriptiveString()
         {
             // Any type other than Label, including null, is described as a message jump.
-            if( GotoTypeId == ( int )GotoType.GotoTypeIds.Label )
+            if( GotoTypeId == GotoType.Label )
             {
                 return GotoType.LabelType.Description + ": " + this.Label + ", Repeat count: " + this.MaxRepeatCount;
             }
@@ -106,7 +106,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.Goto;
+                return Lookups.NotifyMessagePartType.Goto;
             }
         }
 

@@ -67,7 +67,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                return ( int )NotifyMessagePartTypeIds.Grouping;
+                return Lookups.NotifyMessagePartType.Grouping;
             }
         }
 

@@ -8,7 +8,7 @@ namespace Telrovia.Common.MessagePart
         /// </summary>
         public LogResult(string xmlData) : base(xmlData) 
         {
-            NotifyResultTypeId = NotifyResultTypeId ?? Lookups.NotifyResultType.NoResult.NotifyResultTypeId;
+            NotifyResultTypeId = NotifyResultTypeId ?? Lookups.NotifyResultType.Unknown;
         }
 
         public int? NotifyResultTypeId
@@ -27,10 +27,10 @@ namespace Telrovia.Common.MessagePart
         {
             // A custom result shows its own text; otherwise the lookup description of the result
             // type is shown.
-            if (NotifyResultTypeId == Lookups.NotifyResultType.CustomResult.NotifyResultTypeId)
+            if (NotifyResultTypeId == Lookups.NotifyResultType.Custom)
                 return CustomNotifyResultText;
             else
-                return Lookups.NotifyResultType.GetDescription(NotifyResultTypeId ?? Lookups.NotifyResultType.NoResult.NotifyResultTypeId);
+                return Lookups.NotifyResultType.GetDescription(NotifyResultTypeId ?? Lookups.NotifyResultType.Unknown);
         }
 
 

@@ -17,8 +17,8 @@ namespace Telrovia.Common.MessagePart
         private bool _inRaisePropertyChangedEvent;
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public MenuItem(Menu parentMenu, int? digitNumber = (int)MenuItemDigit.None, int? menuActionTypeId = 1, long? jumpToNotifyMessageId = null, string jumpToNotifyMessageName = "", string gotoLabelName = "",
-            int? notifyResultTypeId = (int)NotifyResultType.Replay, string customNotifyResultText = "", bool? replayMenuAfterAction = false,
+        public MenuItem(Menu parentMenu, int? digitNumber = (int)DigitType.None, int? menuActionTypeId = 1, long? jumpToNotifyMessageId = null, string jumpToNotifyMessageName = "", string gotoLabelName = "",
+            int? notifyResultTypeId = NotifyResultType.Unknown, string customNotifyResultText = "", bool? replayMenuAfterAction = false,
             string speechCommands = "", bool? replayApptInfoOnly = false, long? playMessagePartId = null, string playMessagePartName = "", string textToSpeak = "", string variableString = null, long? playVoicePromptId = null, string playVoicePromptName = "",
             long? recordMessagePromptId = null, string recordMessagePromptName = "", bool? recordPlayBeep = true, long? transferMessagePromptId = null, string transferMessagePromptName = "", string transferPhoneNumber = "")
         {
@@ -334,46 +334,46 @@ namespace Telrovia.Common.MessagePart
         {
             if (MenuActionTypeId != null)
             {
-                switch ((MenuActionType)(int)MenuActionTypeId)
+                switch ((int)MenuActionTypeId)
                 {
-                    case MenuActionType.Notify:
+                    case MenuActionType.LogResult:
                         string text = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
                         // For a custom note, the user's own text replaces the lookup description.
-                        if (NotifyResultTypeId == (int)NotifyResultType.CustomNote) { text = CustomNotifyResultText; }
+                        if (NotifyResultTypeId == NotifyResultType.Custom) { text = CustomNotifyResultText; }
                         return string.Format("Log: {0}", text);
 
-                    case MenuActionType.Jump:
+                    case MenuActionType.MessageJump:
                         return "Jump to Message: " + JumpToNotifyMessageName;
 
-                    case MenuActionType.Goto:
+                    case MenuActionType.GotoLabel:
                         return "Go to Label: " + GotoLabelName;
 
-                    case MenuActionType.Replay:
+                    case MenuActionType.ReplayMessage:
                         return (ReplayApptInfoOnly ?? false ? "Replay Appointment Information" : "Replay Entire Message");
 
-                    case MenuActionType.TextToSpeech:
+                    case MenuActionType.PlayTextToSpeech:
                         return "Text-to-Speech: " + TextToSpeak;
 
-                    case MenuActionType.Variable:
+                    case MenuActionType.PlayVariable:
                         return "Variable: " + Variable.ToDescriptiveString();
 
-                    case MenuActionType.VoicePrompt:
+                    case MenuActionType.PlayVoicePrompt:
                         return "Voice Phrase: " + PlayVoicePromptName;
 
-                    case MenuActionType.RecordMessage:
+                    case MenuActionType.RecordResponse:
                         return "Record Message: " + RecordMessagePromptName;
 
-                    case MenuActionType.TransferCall:
+                    case MenuActionType.Transfer:
                         return "Transfer to: " + TransferPhoneNumber;
 
-                    case MenuActionType.CombineNotifyAndTextToSpeech:
+                    case MenuActionType.LogAndPlayTts:
                         string text2 = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
-                        if (NotifyResultTypeId == (int)NotifyResultType.CustomNote) { text2 = CustomNotifyResultText; }
+                        if (NotifyResultTypeId == NotifyResultType.Custom) { text2 = CustomNotifyResultText; }
                         return string.Format("Log: {0} & TTS: {1}", text2, TextToSpeak);
 
-                    case MenuActionType.CombineNotifyAndVoicePrompt:
+                    case MenuActionType.LogAndPlayVoice:
                         string text3 = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
-                        if (NotifyResultTypeId == (int)NotifyResultType.CustomNote) { text3 = CustomNotifyResultText; }
+                        if (NotifyResultTypeId == NotifyResultType.Custom) { text3 = CustomNotifyResultText; }
                         return string.Format("Log: {0} & Voice Phrase: {1}", text3, PlayVoicePromptName);
 
                 }

@@ -33,7 +33,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return (int)Lookups.NotifyMessagePartType.Provider; }
+            get { return Lookups.NotifyMessagePartType.ProviderPart; }
         }
 
         protected override string GetInternalMessageString()

@@ -58,9 +58,9 @@ namespace Telrovia.Common.MessagePart
                              NotifyResponseId = (long?)r.Element("NotifyResponseId") ?? 0,
                              NotifyResponseName = (string)r.Element("NotifyResponseName"),
                              ResponseActionTypeId = (int)r.Element("ResponseActionTypeId"),
-                             NotifyResultTypeId = (int?)r.Element("NotifyResultTypeId"),
+                             NotifyResultTypeId = (int?)GetLongNoName((string)r.Element("NotifyResultTypeId")),
                              CustomNotifyResultText = (string)r.Element("CustomNotifyResultText"),
-                             DtmfDigit = (int?)r.Element("DtmfDigit"),
+                             DtmfDigit = (int?)GetLongNoName((string)r.Element("DtmfDigit")),
                          })
                         .OrderBy(ri => ri.DtmfDigit)
                         .ToList();
@@ -152,7 +152,7 @@ namespace Telrovia.Common.MessagePart
                 {
                     result += "when '" + r.NotifyResponseName + "' then " + ResponseActionType.GetDescription(r.ResponseActionTypeId) + " '";
                 }
-                // Only action types 1, 6 and 7 append a target name; other types leave an empty
+                // Action types 1 and 6 append a target name and 7 the logged result; other types leave an empty
                 // quoted target, e.g. "when '2' then X ''".
                 switch (r.ResponseActionTypeId)
                 {
@@ -163,7 +163,7 @@ namespace Telrovia.Common.MessagePart
                         result += r.GotoLabelName;
                         break;
                     case 7:
-                        result += r.NotifyResponseName;
+                        result += r.NotifyResultTypeId == 12 ? r.CustomNotifyResultText : NotifyResultType.GetDescription(r.NotifyResultTypeId ?? 11);
                         break;
                 }
                 result += "', ";

@@ -244,11 +244,10 @@ namespace Telrovia.Common.MessagePart
 
             if (IsDataMapped)
             {
-                // FieldDisplayName falls back to Field only when it is null, not when it is empty.
-                return (FieldDisplayName ?? Field) + " (Mapped)";
+                return FieldDisplayName.IfEmpty(Field) + " (Mapped)";
             }
 
-            return (FieldDisplayName ?? Field);
+            return FieldDisplayName.IfEmpty(Field);
         }
 
         public override int NotifyMessagePartTypeId

@@ -1,0 +1,7 @@
+namespace Telrovia.Common.Lookups
+{
+    public static class PostcardType
+    {
+        public const int Postcard = 1;
+    }
+}
