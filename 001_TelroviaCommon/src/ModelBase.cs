@@ -10,7 +10,6 @@ namespace Telrovia.Common
     /// Change-notifying base whose SetProperty overloads raise PropertyChanged only when the new
     /// value differs, by object.Equals, from the current one.
     /// </summary>
-    [DataContract]
     public class ModelBase : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;

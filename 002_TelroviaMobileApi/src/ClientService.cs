@@ -33,7 +33,7 @@ namespace Telrovia.Mobile.Api
 			try
 			{
 				// encrypt the password into a string for transmission
-				var encryptedPass = CryptoUtil.ToEncryptedString(password, Convert.FromBase64String("ENCRYPTION_KEY_PLACEHOLDER"), Convert.FromBase64String("ENCRYPTION_IV_PLACEHOLDER"));
+				var encryptedPass = CryptoUtil.ToEncryptedString(password, Convert.FromBase64String(EncryptionKeys.CRYPT_KEY), Convert.FromBase64String(EncryptionKeys.AUTH_KEY));
 				var result = await Get<LoginResponse>("auth",
 					new[] { ApiParameterType.userName.ToParam(userName),
 					ApiParameterType.password.ToParam(encryptedPass) }, true, false);
@@ -63,7 +63,7 @@ namespace Telrovia.Mobile.Api
 
 		public async Task<ApiResult<ApiResponse>> ResetPassword(string email, string code, string newPassword)
 		{
-			var encryptedPass = CryptoUtil.ToEncryptedString(newPassword, Convert.FromBase64String("ENCRYPTION_KEY_PLACEHOLDER"), Convert.FromBase64String("ENCRYPTION_IV_PLACEHOLDER"));
+			var encryptedPass = CryptoUtil.ToEncryptedString(newPassword, Convert.FromBase64String(EncryptionKeys.CRYPT_KEY), Convert.FromBase64String(EncryptionKeys.AUTH_KEY));
 			return await Get<ApiResponse>("auth",
 				new[] { ApiParameterType.email.ToParam(email),
 				ApiParameterType.code.ToParam(code),

@@ -2,6 +2,7 @@ using System;
 using PCLCrypto;
 using System.Linq;
 using System.Text;
+using Telrovia.Common;
 
 namespace Telrovia.Mobile.Api
 {

@@ -5,8 +5,8 @@ namespace Telrovia.Mobile.Api
     /// </summary>
     public static class EncryptionKeys
     {
-        public const string CRYPT_KEY = "CRYPT_KEY_PLACEHOLDER";
-        public const string AUTH_KEY = "AUTH_KEY_PLACEHOLDER";
+        public const string CRYPT_KEY = "Nid9rTREzxaROFnjKea4K3wmpG4cVdokVfnqCRMguS4=";
+        public const string AUTH_KEY = "peY06nF2lbqPgAeZmwil1vV1nkMp87Mj1oYmcsxJ+wQ=";
 
         public const string PUBLIC_KEY =
             "BgIAAACkAABSU0ExAAQAAAEAAQAB1mzXQ2SO3JwalPboA7A5sdLHELP0EeJKMum9THi1xXijgnMfnbjlutS100WSNXDr/qIDdPT8fuVWD5uiNKWgaK9ybIHokwbnUbdIwUQJAJJBsyWfkYi3FqJeGx1pG1q+53NShxSfdbojpLUkLEH9S9xUFyc9dNTAsA948WbGxg==";
