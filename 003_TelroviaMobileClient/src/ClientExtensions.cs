@@ -39,15 +39,15 @@ namespace Telrovia.Mobile.Client
 
         public static ViewModelType Convert(this GenericItemType genericItem)
         {
-            // Mapping goes by member name, so any kind whose name has no match becomes Unknown.
-            try { return Enum.TryParse(genericItem.ToString(), out ViewModelType viewModelType) ? viewModelType : ViewModelType.Unknown; }
-            catch (Exception ex) { Util.Current.Log(ex); return ViewModelType.Unknown; }
+            // Mapping goes by member name, so any kind whose name has no match becomes None.
+            try { return Enum.TryParse(genericItem.ToString(), out ViewModelType viewModelType) ? viewModelType : ViewModelType.None; }
+            catch (Exception ex) { Util.Current.Log(ex); return ViewModelType.None; }
         }
 
         public static GenericItemType Convert(this ViewModelType viewModelType)
         {
-            try { return Enum.TryParse(viewModelType.ToString(), out GenericItemType genericItem) ? genericItem : GenericItemType.Unknown; }
-            catch (Exception ex) { Util.Current.Log(ex); return GenericItemType.Unknown; }
+            try { return Enum.TryParse(viewModelType.ToString(), out GenericItemType genericItem) ? genericItem : GenericItemType.None; }
+            catch (Exception ex) { Util.Current.Log(ex); return GenericItemType.None; }
         }
 
         public static string Convert(this IconType icon)

@@ -445,10 +445,10 @@ namespace Telrovia.Mobile.Client
                             // This can return null on old Android. In that case no page is pushed.
                             page = await ReportViewerHandler(param as ReportModel);
                             break;
-                        case ViewModelType.QueueViewer:
+                        case ViewModelType.Queue:
                             page = new QueueViewerPage();
                             break;
-                        case ViewModelType.AppointmentsBrowser:
+                        case ViewModelType.AppointmentBrowser:
                             page = new AppointmentsBrowserPage();
                             break;
                         case ViewModelType.AppointmentDetail:
@@ -457,7 +457,7 @@ namespace Telrovia.Mobile.Client
                         case ViewModelType.InstantMessage:
                             page = new InstantMessagePage();
                             break;
-                        case ViewModelType.About:
+                        case ViewModelType.AboutPage:
                             page = new AboutPage();
                             break;
                         case ViewModelType.Settings:
@@ -532,7 +532,6 @@ namespace Telrovia.Mobile.Client
                 {
                     // Windows platforms look in an Images folder. The other platforms resolve the
                     // bare file name.
-                    case Device.WinPhone:
                     case Device.UWP:
                         return $"Images/{imageName}.png";
                     default:
@@ -555,13 +554,13 @@ namespace Telrovia.Mobile.Client
         {
             switch (deliveryTypeId)
             {
-                case (int)DeliveryType.Queued:
+                case Telrovia.Common.Lookups.AppointmentDeliveryStateType.NotAttempted:
                     return IconType.SandClock;
-                case (int)DeliveryType.Processing:
+                case Telrovia.Common.Lookups.AppointmentDeliveryStateType.AttemptedPending:
                     return IconType.CircleFilled;
-                case (int)DeliveryType.Completed:
+                case Telrovia.Common.Lookups.AppointmentDeliveryStateType.CompleteUser:
+                case Telrovia.Common.Lookups.AppointmentDeliveryStateType.CompleteSystem:
                     return IconType.CircleFilled;
-                case (int)DeliveryType.None:
                 default:
                     return IconType.Bucket;
             }
@@ -1060,7 +1059,7 @@ namespace Telrovia.Mobile.Client
                         Text = "Queue Status",
                         SingleText = "Queue Status",
                         SupportsList = false,
-                        ViewModelType = ViewModelType.QueueViewer,
+                        ViewModelType = ViewModelType.Queue,
                         Creatable = false,
                         Visible = true
                     },
@@ -1069,7 +1068,7 @@ namespace Telrovia.Mobile.Client
                         Text = "Appointments",
                         SingleText = "Appointment",
                         SupportsList = false,
-                        ViewModelType = ViewModelType.AppointmentsBrowser,
+                        ViewModelType = ViewModelType.AppointmentBrowser,
                         Creatable = false,
                         Visible = true,
                     },
@@ -1111,7 +1110,7 @@ namespace Telrovia.Mobile.Client
                     Text = "About",
                     SingleText = "About",
                     SupportsList = false,
-                    ViewModelType = ViewModelType.About,
+                    ViewModelType = ViewModelType.AboutPage,
                     Creatable = false,
                     Visible = true
                 });

@@ -130,7 +130,7 @@ namespace Telrovia.Mobile.Client.Controls
         // ========================================================================
         #region Properties
 
-        private IconLabel _tileIcon;
+        private SpinWaitIcon _tileIcon;
         private LinkLabel _tileLabel;
 
         private static Util Util => Util.Current;
@@ -139,7 +139,7 @@ namespace Telrovia.Mobile.Client.Controls
         /// Children are created on first access, so the property callbacks and the constructor
         /// share one instance whatever order they run in.
         /// </summary>
-        private IconLabel TileIcon => _tileIcon ?? (_tileIcon = new IconLabel
+        private SpinWaitIcon TileIcon => _tileIcon ?? (_tileIcon = new SpinWaitIcon
         {
             IconSize = Util.XHelper.NormalIconSize
         });

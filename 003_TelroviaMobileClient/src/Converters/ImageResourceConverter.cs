@@ -19,9 +19,9 @@ namespace Telrovia.Mobile.Client.Converters
                 // SToString is used so a null value becomes text rather than throwing.
                 var myImage = value.SToString();
 
-                // WinPhone and UWP look up bundled images in an Images folder, so the name is
+                // UWP looks up bundled images in an Images folder, so the name is
                 // prefixed there; other platforms resolve the bare file name.
-                if (Device.RuntimePlatform == Device.WinPhone || Device.RuntimePlatform == Device.UWP)
+                if (Device.RuntimePlatform == Device.UWP)
                 {
                     return $"Images/{myImage}";
                 }

@@ -19,7 +19,7 @@ namespace Telrovia.Mobile.Client.Converters
         private Dictionary<InstantDeliveryType, string> Mappings =>
             _mappings ?? (_mappings = new Dictionary<InstantDeliveryType, string>
             {
-                {InstantDeliveryType.TextWithVoiceFallback, "Text with voice fallback"},
+                {InstantDeliveryType.TextThenVoice, "Text with voice fallback"},
                 {InstantDeliveryType.TextOnly, "Text only"},
                 {InstantDeliveryType.VoiceOnly, "Voice only"},
             });

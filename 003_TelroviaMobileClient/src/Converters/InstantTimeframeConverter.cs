@@ -21,8 +21,8 @@ namespace Telrovia.Mobile.Client.Converters
             _mappings ?? (_mappings = new Dictionary<InstantTimefame, string>
             {
                 {InstantTimefame.AsSoonAsPossible, "As soon as possible"},
-                {InstantTimefame.BetweenNineAmAndFivePM, "Today (9:00 AM to 5:00 PM)"},
-                {InstantTimefame.BetweenFivePmandEightPM, "Tonight (5:00 PM to 8:00 PM)"},
+                {InstantTimefame.Today, "Today (9:00 AM to 5:00 PM)"},
+                {InstantTimefame.Tonight, "Tonight (5:00 PM to 8:00 PM)"},
             });
 
         public object Convert(object value)

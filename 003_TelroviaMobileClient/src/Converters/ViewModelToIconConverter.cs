@@ -25,17 +25,17 @@ namespace Telrovia.Mobile.Client.Converters
                 // Types without a case fall out of the switch and get IconType.None.
                 switch (viewModelType)
                 {
-                    case ViewModelType.MessageLogReport:
+                    case ViewModelType.Queue:
                         return IconType.Data;
                     case ViewModelType.Report:
                         return IconType.ListingBox;
-                    case ViewModelType.Scheduler:
+                    case ViewModelType.AppointmentBrowser:
                         return IconType.Calendar;
-                    case ViewModelType.QueueCheckerReportSetup:
+                    case ViewModelType.InstantMessage:
                         return IconType.Satellite;
-                    case ViewModelType.AuthProvider:
+                    case ViewModelType.Settings:
                         return IconType.Gears;
-                    case ViewModelType.AwsIotHelpDisplay:
+                    case ViewModelType.AboutPage:
                         return IconType.QuestionCircle;
                 }
             }

@@ -1,4 +1,4 @@
-using Telrovia.Mobile.Client.Util;
+using static Telrovia.Mobile.Client.Util;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

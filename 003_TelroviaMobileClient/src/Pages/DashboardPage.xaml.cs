@@ -29,7 +29,7 @@ namespace Telrovia.Mobile.Client.Pages
                 base.OnAppearing();
 
                 // Runs on every appearance, so returning to the page reloads the statistics.
-                await Initialize();
+                await Initialize(null, null);
             }
             catch (System.Exception ex)
             {

@@ -17,7 +17,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 	/// </summary>
 	public class AppointmentDetailViewModel : PageViewModelBase<AppointmentDetail>
 	{
-		public override ViewModelType ViewModelType { get; } = ViewModelType.AppointmentDetailViewModel;
+		public override ViewModelType ViewModelType { get; } = ViewModelType.AppointmentDetail;
 
 		public override bool SupportsRefresh { get { return true; } }
 

@@ -12,6 +12,6 @@ namespace Telrovia.Mobile.Client.ViewModels
 		public DateTime ModifiedOn => Item.ModifiedOn;
 		public DateTime ApptStart => Item.ApptStart;
 
-		public override ViewModelType ViewModelType { get; } = ViewModelType.AppointmentListItemViewModel;
+		public override ViewModelType ViewModelType { get; } = ViewModelType.None;
 	}
 }

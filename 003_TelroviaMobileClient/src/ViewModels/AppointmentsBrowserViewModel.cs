@@ -27,7 +27,7 @@ namespace Telrovia.Mobile.Client.ViewModels
         /// page 1 covers 50, so 10 remain and this is true; total 50 makes it false.
         /// </summary>
         public bool HasMoreItems => _totalItems - ((_page + 1) * ItemsPerPage) > 0;
-        public override ViewModelType ViewModelType { get; } = ViewModelType.AppointmentsBrowserViewModel;
+        public override ViewModelType ViewModelType { get; } = ViewModelType.AppointmentBrowser;
 
         public ObservableCollection<AppointmentListItemViewModel> Items => this.Item;
         public bool HasItems { get => _hasItems; set => SetProperty(ref _hasItems, value); }
@@ -71,7 +71,7 @@ namespace Telrovia.Mobile.Client.ViewModels
                 if (viewModel == null || notifyAppointmentId == null || notifyAppointmentId == 0)
                     return;
 
-                await Util.OpenDocument(GenericItemType.Appointment, viewModel.Item.NotifyAppointmentId);
+                await Util.OpenDocument(GenericItemType.AppointmentDetail, viewModel.Item.NotifyAppointmentId);
             }
             catch (Exception e)
             {

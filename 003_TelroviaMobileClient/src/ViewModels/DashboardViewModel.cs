@@ -1,4 +1,5 @@
 using Telrovia.Common;
+using Telrovia.Common.Lookups;
 using Telrovia.Mobile.Api;
 using Telrovia.Mobile.Api.Contracts;
 using Telrovia.Mobile.Client.Helpers;
@@ -42,7 +43,7 @@ namespace Telrovia.Mobile.Client.ViewModels
         public override string GearToolbarText => "Settings";
         public override async Task OnGear()
         {
-            await Util.OpenPage(GenericItemType.UserSettings);
+            await Util.OpenPage(GenericItemType.Settings);
         }
 
         public override async Task OnRefresh()
@@ -103,7 +104,7 @@ namespace Telrovia.Mobile.Client.ViewModels
             {
                 StartDate = DateTime.Now.Date.AddDays(-1),
                 EndDate = DateTime.Now.Date.AddDays(-1),
-                ReportTypeId = (int)ReportType.Results,
+                ReportTypeId = (int)ReportType.CondensedResults,
                 SortField1 = "Appointment date/time",
                 SortField1Descending = false
             });
@@ -115,7 +116,7 @@ namespace Telrovia.Mobile.Client.ViewModels
             {
                 StartDate = DateTime.Now.Date,
                 EndDate = DateTime.Now.Date,
-                ReportTypeId = (int)ReportType.Results,
+                ReportTypeId = (int)ReportType.CondensedResults,
                 SortField1 = "Appointment date/time",
                 SortField1Descending = false
             });
@@ -130,18 +131,18 @@ namespace Telrovia.Mobile.Client.ViewModels
             {
                 StartDate = DateTime.Now.Date,
                 EndDate = DateTime.Now.Date,
-                ReportTypeId = (int)ReportType.AccountUsage
+                ReportTypeId = (int)ReportType.AccountUsageReport
             });
         });
 
         public ICommand RunAReportCommand => new Command(async () =>
         {
-            await Util.OpenPage(GenericItemType.ReportBrowser);
+            await Util.OpenPage(GenericItemType.Report);
         });
 
         public ICommand QueueStatusCommand => new Command(async () =>
         {
-            await Util.OpenPage(GenericItemType.QueueBrowser);
+            await Util.OpenPage(GenericItemType.Queue);
         });
 
         public ICommand AppointmentsCommand => new Command(async () =>

@@ -24,7 +24,7 @@ namespace Telrovia.Mobile.Client.ViewModels
         /// <summary>
         /// Falls back to ItemViewer when no NavItem is set.
         /// </summary>
-        public override ViewModelType ViewModelType => NavItem?.ViewModelType ?? ViewModelType.ItemViewer;
+        public override ViewModelType ViewModelType => NavItem?.ViewModelType ?? ViewModelType.None;
         public string Title => NavItem?.Text;
 
         public ObservableCollection<GenericListItem> Items => this.Item;

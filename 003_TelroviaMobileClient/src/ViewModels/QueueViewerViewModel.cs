@@ -176,7 +176,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 				if (!(!(item is QueueItemViewModel model) || model.Item?.NotifyAppointmentId == null ||
 				      model.Item?.NotifyAppointmentId == 0))
 				{
-					await Util.OpenDocument(GenericItemType.Appointment, model.Item.NotifyAppointmentId.Value);
+					await Util.OpenDocument(GenericItemType.AppointmentDetail, model.Item.NotifyAppointmentId.Value);
 				}
 			}
 			catch (Exception e)
