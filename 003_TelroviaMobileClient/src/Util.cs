@@ -247,6 +247,7 @@ namespace Telrovia.Mobile.Client
         {
             try
             {
+                IsLoggedIn = true;
                 TrackEvent(EventType.LogInSuccess);
                 HasSubAccounts = e.Response.HasSubAccounts;
                 // This returns true every time, so the timer keeps running for the life of the
@@ -275,6 +276,7 @@ namespace Telrovia.Mobile.Client
         {
             try
             {
+                IsLoggedIn = false;
                 NavTopTo(new LoginPage());
             }
             catch (Exception ex)
