@@ -66,6 +66,25 @@ namespace Telrovia.Tests
         protected static IEnumerable<T> Find<T>(Element root) =>
             ((IElementController)root).LogicalChildren.SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(Find<T>(c)));
 
+        /// <summary>A finger on the view: a button's click, or its tap recognizers.</summary>
+        protected void Tap(View view) => Do(() =>
+        {
+            if (view is Button button) button.SendClicked();
+            else if (view is ImageButton image) image.SendClicked();
+            else foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) tap.SendTapped(view);
+        });
+
+        protected T Find<T>(Element root, Func<T, bool> which) => On(() => Find<T>(root).Single(which));
+
+        protected void Toolbar(Page page, string text) => Do(() => ((IMenuItemController)page.ToolbarItems.Single(t => t.Text == text)).Activate());
+
+        /// <summary>Opens the menu's item with that text.</summary>
+        protected void Menu(string text) => Do(() =>
+        {
+            var menu = Find<ListView>(((MasterDetailPage)Phone.App.MainPage).Master).Single();
+            menu.NotifyRowTapped(menu.ItemsSource.Cast<Telrovia.Mobile.Api.Contracts.NavItem>().ToList().FindIndex(i => i.Text == text), null);
+        });
+
         protected DashboardPage SignIn(string userName = BackEnd.UserName, string password = BackEnd.Password)
         {
             var login = ViewModel<LoginViewModel>(Page<LoginPage>());

@@ -100,7 +100,7 @@ namespace Telrovia.Mobile.Client.ViewModels
         {
             // Yesterday and today are taken from the device clock, not CurrentDate, so these
             // shortcuts ignore the day being browsed.
-            await Util.OpenPage(GenericItemType.Report, new ReportModel()
+            await Util.OpenPage(GenericItemType.ReportViewer, new ReportModel()
             {
                 StartDate = DateTime.Now.Date.AddDays(-1),
                 EndDate = DateTime.Now.Date.AddDays(-1),
@@ -127,7 +127,7 @@ namespace Telrovia.Mobile.Client.ViewModels
         /// </summary>
         public ICommand AccountUsageCommand => new Command(async () =>
         {
-            await Util.OpenPage(GenericItemType.Report, new ReportModel()
+            await Util.OpenPage(GenericItemType.ReportViewer, new ReportModel()
             {
                 StartDate = DateTime.Now.Date,
                 EndDate = DateTime.Now.Date,

@@ -1,0 +1,134 @@
+using System;
+using System.Linq;
+using Microsoft.AppCenter;
+using Microsoft.AppCenter.Analytics;
+using Telerik.XamarinForms.Chart;
+using Telerik.XamarinForms.Input;
+using Telrovia.Common.Lookups;
+using Telrovia.Mobile.Api;
+using Telrovia.Mobile.Api.Contracts;
+using Telrovia.Mobile.Client;
+using Telrovia.Mobile.Client.Controls;
+using Telrovia.Mobile.Client.Models;
+using Telrovia.Mobile.Client.Pages;
+using Telrovia.Mobile.Client.ViewModels;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Telrovia.Tests
+{
+    // Jobs 6, 7, 8, 18 and 19: menu, dashboard, tiles, about, background work.
+    public class DashboardTests : AppTest
+    {
+        [Fact]
+        public void MenuOpensPagesWithIconsAndTheLogoGoesHome()
+        {
+            var dashboard = SignIn();
+            var nav = On(() => ((MasterDetailPage)Phone.App.MainPage).Master);
+            var icons = On(() => Enumerable.Range(0, 6).Select(i =>
+                Find<SpinWaitIcon>(((ViewCell)((ITemplatedItemsView<Cell>)Find<ListView>(nav).Single()).TemplatedItems[i]).View).Single().Icon).ToArray());
+            Assert.DoesNotContain(IconType.None, icons);
+
+            Menu("Appointments");
+            Page<AppointmentsBrowserPage>();
+            Menu("Reports");
+            Page<ReportPage>();
+            Assert.Equal(3, On(() => ((MasterDetailPage)Phone.App.MainPage).Detail.Navigation.NavigationStack.Count));
+
+            Tap(Find<ImageButton>(nav, b => true));
+            Assert.Same(dashboard, Page<DashboardPage>());
+            Assert.Single(On(() => ((MasterDetailPage)Phone.App.MainPage).Detail.Navigation.NavigationStack));
+        }
+
+        [Fact]
+        public void DateArrowsMoveTheDayAndReloadTheStats()
+        {
+            var dashboard = SignIn();
+            var model = ViewModel<DashboardViewModel>(dashboard);
+            var bars = On(() => Find<RadCartesianChart>(dashboard).Single().Series.Single());
+            WaitUntil(() => model.AppointmentStats.Count > 0, "today's stats");
+
+            Tap(Find<SpinWaitIcon>(dashboard, i => i.Icon == IconType.ArrowLeftCircle));
+            Assert.Equal(DateTime.Today.AddDays(-1), On(() => model.CurrentDate));
+            var account = On(() => Util.Current.Api.CurrentAccountId);
+            var yesterday = Server.Store.Appointments.Where(a => a.AccountId == account && a.Day == -1).ToList();
+            WaitUntil(() => bars.ItemsSource.Cast<StatItem>().Sum(s => s.Value) == yesterday.Count, "yesterday's stats");
+
+            Tap(Find<SpinWaitIcon>(dashboard, i => i.Icon == IconType.ArrowRightCircle));
+            WaitUntil(() => bars.ItemsSource.Cast<StatItem>().Sum(s => s.Value) != yesterday.Count, "today's stats");
+            Tap(Find<SpinWaitIcon>(dashboard, i => i.Icon == IconType.ArrowRightCircle));
+            Assert.Equal(DateTime.Today.AddDays(1), On(() => model.CurrentDate));
+            WaitUntil(() => bars.ItemsSource.Cast<StatItem>().Select(s => s.Category).SequenceEqual(new[] { "Pending" }), "tomorrow's stats");
+        }
+
+        [Fact]
+        public void TilesOpenTheirPagesAndTheReportTilesOpenTheViewer()
+        {
+            var dashboard = SignIn();
+            void TapTile(string text) => Tap(Find<LinkLabel>(dashboard, l => l.Text == text));
+            void Back() => Do(() => Util.Current.ResetToDashboard());
+
+            TapTile("Queue Status");
+            Page<QueueViewerPage>();
+            Back();
+            TapTile("Appointments");
+            Page<AppointmentsBrowserPage>();
+            Back();
+            TapTile("Run a Report");
+            Page<ReportPage>();
+            Back();
+            TapTile("Instant Message");
+            Page<InstantMessagePage>();
+            Back();
+
+            TapTile("Yesterday's\nResults");
+            var yesterday = ViewModel<ReportViewerViewModel>(Page<ReportViewerPage>()).Item;
+            Assert.Equal((ReportType.CondensedResults, DateTime.Today.AddDays(-1)), (yesterday.ReportTypeId, yesterday.StartDate));
+            Back();
+            TapTile("Account Usage");
+            Assert.Equal(ReportType.AccountUsageReport, ViewModel<ReportViewerViewModel>(Page<ReportViewerPage>()).Item.ReportTypeId);
+            Back();
+
+            Toolbar(Page<DashboardPage>(), "Settings");
+            Page<SettingsPage>();
+        }
+
+        [Fact]
+        public void AboutShowsVersionAndLinksOpenTheirAddresses()
+        {
+            var login = Page<LoginPage>();
+            Tap(Find<LinkLabel>(login, l => l.Text == "FIND OUT MORE"));
+            Tap(Find<LinkLabel>(login, l => l.Text == "· Terms of Service"));
+            Tap(Find<LinkLabel>(login, l => l.Text == "· Business Associate Agreement"));
+
+            SignIn();
+            Menu("About");
+            var about = Page<AboutPage>();
+            var texts = On(() => Find<Label>(about).Select(l => l.Text).ToArray());
+            Assert.Contains("1.0", texts);
+            Assert.Contains(Telrovia.Common.BuildDate.BuildDateUtc.ToString("D"), texts);
+            Tap(Find<RadButton>(about, b => b.Text == "CONTACT SUPPORT"));
+
+            Assert.Equal(new[] { "https://www.voiceproduct.example/voice/", "https://portal.example/resources/tos.pdf",
+                "https://portal.example/resources/baa.pdf", "https://support.example/get-support/" }, Phone.OpenedUris.Select(u => u.ToString()));
+            Assert.Contains(Analytics.Events.ToArray(), e => e.Key == "SupportRequest" && e.Value["UserName"] == BackEnd.UserName);
+        }
+
+        [Fact]
+        public void IdleKeepAliveFindsTheSessionGoneLogsItAndSignsOut()
+        {
+            SignIn();
+            Assert.True(AppCenter.Started);
+            Assert.Contains(Analytics.Events.ToArray(), e => e.Key == "LogInSuccess" && e.Value["UserName"] == BackEnd.UserName);
+
+            lock (Server.Store) Server.Store.Tokens.Clear();
+            Do(() => typeof(ClientService).GetProperty(nameof(ClientService.LastActive)).SetValue(Util.Current.Api, DateTime.Now.AddMinutes(-6)));
+
+            Page<LoginPage>();
+            WaitUntil(() => Server.Store.Log.Count > 0, "the logged error");
+            Assert.Equal(BackEnd.UserName, Server.Store.Log[0].UserName);
+            Assert.Contains(nameof(ApiException), Server.Store.Log[0].Details);
+            Assert.False(On(() => Util.Current.IsLoggedIn));
+        }
+    }
+}
