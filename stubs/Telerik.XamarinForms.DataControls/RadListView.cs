@@ -111,9 +111,8 @@ namespace Telerik.XamarinForms.DataControls
         private static View Create(DataTemplate template, object context)
         {
             var content = template.CreateContent();
-            var view = content is ViewCell cell ? cell.View : (View)content;
-            view.BindingContext = context;
-            return view;
+            // The row's own views bind against the wrapper's context, as they would against a cell's.
+            return new ContentView { BindingContext = context, Content = content is ViewCell cell ? cell.View : (View)content };
         }
     }
 
