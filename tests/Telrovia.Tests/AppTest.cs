@@ -69,6 +69,7 @@ namespace Telrovia.Tests
         /// <summary>A finger on the view: a button's click, or its tap recognizers.</summary>
         protected void Tap(View view) => Do(() =>
         {
+            if (!view.IsEnabled) return;
             if (view is Button button) button.SendClicked();
             else if (view is ImageButton image) image.SendClicked();
             else foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) tap.SendTapped(view);

@@ -13,7 +13,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 		/// </summary>
 		public override async Task OnPlay()
 		{
-			await Util.OpenPage(Api.GenericItemType.Report, Item);
+			await Util.OpenPage(Api.GenericItemType.ReportViewer, Item);
 		}
 
 		/// <summary>
