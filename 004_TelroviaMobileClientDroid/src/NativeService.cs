@@ -12,6 +12,8 @@ using Java.IO;
 
 using Telrovia.Common;
 
+[assembly: Xamarin.Forms.Dependency (typeof (Telrovia.Mobile.Client.Droid.NativeService))]
+
 namespace Telrovia.Mobile.Client.Droid
 {
 	public class NativeService : Client.Contracts.INativeService
