@@ -44,6 +44,8 @@ namespace Telrovia.Tests
             WaitUntil(() => _model.Items.Count == mine.Count, "the rest");
             Assert.Equal(mine.OrderBy(i => i), On(() => _model.Items.Select(i => i.Item.UniqueId).OrderBy(i => i)));
             Assert.Contains(On(() => Find<Label>(_page).Select(l => l.Text)), t => t != null && t.StartsWith("UPDATED < "));
+            Do(() => _list.PullToRefresh());
+            WaitUntil(() => _model.Items.Count == 25 && !_list.IsRefreshing, "the list reloaded from its first page");
 
             var row = On(() => _model.Items[0]);
             Do(() => _list.TapItem(row));
