@@ -116,16 +116,16 @@ namespace ApiServer
         {
             var header = r.Headers.Authorization.ToString();
             var start = header.IndexOf("token=\"", StringComparison.Ordinal);
-            try
+            if (start >= 0)
             {
-                var value = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(start + 7).TrimEnd('"')));
-                var split = value.IndexOf(':');
-                var token = value.Substring(split + 1);
-                if (start >= 0 && store.Tokens.TryGetValue(token, out var user) && Guid.TryParse(value.Substring(0, split), out var account) && user.Accounts.Contains(account))
-                    return handler(new Session { User = user, AccountId = account, Token = token });
+                try
+                {
+                    var parts = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(start + 7).TrimEnd('"'))).Split(':', 2);
+                    if (parts.Length == 2 && store.Tokens.TryGetValue(parts[1], out var user) && Guid.TryParse(parts[0], out var account) && user.Accounts.Contains(account))
+                        return handler(new Session { User = user, AccountId = account, Token = parts[1] });
+                }
+                catch (FormatException) { }
             }
-            catch (FormatException) { }
-            catch (ArgumentOutOfRangeException) { }
             return Results.StatusCode(StatusCodes.Status401Unauthorized);
         });
 
