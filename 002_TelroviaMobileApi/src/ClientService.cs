@@ -161,7 +161,8 @@ namespace Telrovia.Mobile.Api
 		public async Task<ApiResult<ApiResponse>> Log(LogMessage message)
 		{
 			message.UserName = message.UserName.IfEmpty(CurrentUserName).IfEmpty("Unknown"); // make we're not abusing the Log() method
-			return await Post<LogMessage, ApiResponse>("log", message);
+			// a failed log post is not raised to OnException, whose handler would log it again
+			return await Post<LogMessage, ApiResponse>("log", message, false);
 		}
 
 		public async Task<ApiResult<ApiResponse>> SendInstantMessage(InstantMessage message)
@@ -308,7 +309,7 @@ namespace Telrovia.Mobile.Api
 			}
 		}
 
-		private async Task<ApiResult<TOutModel>> Post<TModel, TOutModel>(string url, TModel model)
+		private async Task<ApiResult<TOutModel>> Post<TModel, TOutModel>(string url, TModel model, bool raiseOnException = true)
 			where TOutModel : class
 		{
 			try
@@ -319,13 +320,16 @@ namespace Telrovia.Mobile.Api
 				using (var client = CreateClient())
 				{
 					var response = await client.PostAsync(url, content);
-					var result = new ApiResult<TOutModel>(await ProcessResultAsync<TOutModel>(response));
+					var result = new ApiResult<TOutModel>(await ProcessResultAsync<TOutModel>(response, null, raiseOnException));
 					return result;
 				}
 			}
 			catch (Exception ex)
 			{
-				OnException?.Invoke(this, new ApiExceptionEventArgs(ex));
+				if (raiseOnException)
+				{
+					OnException?.Invoke(this, new ApiExceptionEventArgs(ex));
+				}
 				return new ApiResult<TOutModel>(ex);
 			}
 			finally
@@ -340,7 +344,7 @@ namespace Telrovia.Mobile.Api
 			return await Post<TModel, TModel>(url, model);
 		}
 
-		private async Task<T> ProcessResultAsync<T>(System.Net.Http.HttpResponseMessage responseMsg, Action<System.Net.Http.HttpResponseMessage> onSuccess = null) where T : class
+		private async Task<T> ProcessResultAsync<T>(System.Net.Http.HttpResponseMessage responseMsg, Action<System.Net.Http.HttpResponseMessage> onSuccess = null, bool raiseOnException = true) where T : class
 		{
 			try
 			{
@@ -393,7 +397,7 @@ namespace Telrovia.Mobile.Api
 			catch (Exception ex)
 			{
 				Console.WriteLine(ex);
-				if (OnException != null)
+				if (OnException != null && raiseOnException)
 				{
 					OnException(this, new ApiExceptionEventArgs(ex));
 					return null;

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Telerik.XamarinForms.Chart;
@@ -129,6 +130,30 @@ namespace Telrovia.Tests
             Assert.Equal(BackEnd.UserName, Server.Store.Log[0].UserName);
             Assert.Contains(nameof(ApiException), Server.Store.Log[0].Details);
             Assert.False(On(() => Util.Current.IsLoggedIn));
+        }
+    }
+
+    // Job 19: with nothing answering, a failed call is logged once; the failed log post is not.
+    public class UnreachableServerTests : AppTest
+    {
+        public UnreachableServerTests() : base("http://127.0.0.1:9") { }
+
+        [Fact]
+        public void AFailedCallIsHandedOnToBeLoggedOnlyOnce()
+        {
+            var failures = 0;
+            Do(() => Util.Current.Api.OnException += (s, e) => Interlocked.Increment(ref failures));
+
+            var login = ViewModel<LoginViewModel>(Page<LoginPage>());
+            Do(() =>
+            {
+                login.Item.UserName = BackEnd.UserName;
+                login.Item.Password = BackEnd.Password;
+                login.LoginCommand.Execute(null);
+            });
+            WaitUntil(() => Phone.Dialogs.Count == 1, "the login failed alert");
+            Thread.Sleep(1000);
+            Assert.Equal(1, Volatile.Read(ref failures));
         }
     }
 }
