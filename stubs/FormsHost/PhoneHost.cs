@@ -89,6 +89,11 @@ namespace FormsHost
                 return;
             }
             _shown?.SendDisappearing();
+            if (_shown is MasterDetailPage gone)
+            {
+                gone.Master.SendDisappearing();
+                Top(gone.Detail).SendDisappearing();
+            }
             _shown = page;
             Enable(page);
             page.SendAppearing();

@@ -131,6 +131,22 @@ namespace Telrovia.Tests
             Assert.Contains(nameof(ApiException), Server.Store.Log[0].Details);
             Assert.False(On(() => Util.Current.IsLoggedIn));
         }
+
+        [Fact]
+        public void ASecondUserSignedInAfterTheFirstWasSignedOutSeesTheirOwnDashboard()
+        {
+            SignIn();
+            lock (Server.Store) Server.Store.Tokens.Clear();
+            Do(() => typeof(ClientService).GetProperty(nameof(ClientService.LastActive)).SetValue(Util.Current.Api, DateTime.Now.AddMinutes(-6)));
+            Page<LoginPage>();
+
+            var dashboard = SignIn("physio", "Stretch2024");
+            var account = On(() => Util.Current.Api.CurrentAccountId);
+            var expected = Server.Store.Appointments.Where(a => a.AccountId == account && a.Day == 0)
+                .GroupBy(a => a.LastResultText).Select(g => (g.Key, g.Count())).OrderBy(s => s).ToList();
+            var bars = On(() => Find<RadCartesianChart>(dashboard).Single().Series.Single());
+            WaitUntil(() => bars.ItemsSource.Cast<StatItem>().Select(s => (s.Category, s.Value)).OrderBy(s => s).SequenceEqual(expected), "physio's stats");
+        }
     }
 
     // Job 19: with nothing answering, a failed call is logged once; the failed log post is not.
