@@ -86,7 +86,8 @@ namespace Telrovia.Tests
             menu.NotifyRowTapped(menu.ItemsSource.Cast<Telrovia.Mobile.Api.Contracts.NavItem>().ToList().FindIndex(i => i.Text == text), null);
         });
 
-        protected DashboardPage SignIn(string userName = BackEnd.UserName, string password = BackEnd.Password)
+        /// <summary>Types the user name and password on the login page and presses log in.</summary>
+        protected void LogIn(string userName, string password)
         {
             var login = ViewModel<LoginViewModel>(Page<LoginPage>());
             Do(() =>
@@ -95,6 +96,11 @@ namespace Telrovia.Tests
                 login.Item.Password = password;
                 login.LoginCommand.Execute(null);
             });
+        }
+
+        protected DashboardPage SignIn(string userName = BackEnd.UserName, string password = BackEnd.Password)
+        {
+            LogIn(userName, password);
             return Page<DashboardPage>();
         }
     }

@@ -115,6 +115,14 @@ namespace Telrovia.Tests
             Assert.Contains(Analytics.Events.ToArray(), e => e.Key == "SupportRequest" && e.Value["UserName"] == BackEnd.UserName);
         }
 
+        /// <summary>The back end forgets the session; the app idles until its keep-alive finds it gone.</summary>
+        private void EndTheSessionAndIdle()
+        {
+            lock (Server.Store) Server.Store.Tokens.Clear();
+            Do(() => typeof(ClientService).GetProperty(nameof(ClientService.LastActive)).SetValue(Util.Current.Api, DateTime.Now.AddMinutes(-6)));
+            Page<LoginPage>();
+        }
+
         [Fact]
         public void IdleKeepAliveFindsTheSessionGoneLogsItAndSignsOut()
         {
@@ -122,10 +130,7 @@ namespace Telrovia.Tests
             Assert.True(AppCenter.Started);
             Assert.Contains(Analytics.Events.ToArray(), e => e.Key == "LogInSuccess" && e.Value["UserName"] == BackEnd.UserName);
 
-            lock (Server.Store) Server.Store.Tokens.Clear();
-            Do(() => typeof(ClientService).GetProperty(nameof(ClientService.LastActive)).SetValue(Util.Current.Api, DateTime.Now.AddMinutes(-6)));
-
-            Page<LoginPage>();
+            EndTheSessionAndIdle();
             WaitUntil(() => Server.Store.Log.Count > 0, "the logged error");
             Assert.Equal(BackEnd.UserName, Server.Store.Log[0].UserName);
             Assert.Contains(nameof(ApiException), Server.Store.Log[0].Details);
@@ -136,9 +141,7 @@ namespace Telrovia.Tests
         public void ASecondUserSignedInAfterTheFirstWasSignedOutSeesTheirOwnDashboard()
         {
             SignIn();
-            lock (Server.Store) Server.Store.Tokens.Clear();
-            Do(() => typeof(ClientService).GetProperty(nameof(ClientService.LastActive)).SetValue(Util.Current.Api, DateTime.Now.AddMinutes(-6)));
-            Page<LoginPage>();
+            EndTheSessionAndIdle();
 
             var dashboard = SignIn("physio", "Stretch2024");
             var account = On(() => Util.Current.Api.CurrentAccountId);
@@ -160,13 +163,7 @@ namespace Telrovia.Tests
             var failures = 0;
             Do(() => Util.Current.Api.OnException += (s, e) => Interlocked.Increment(ref failures));
 
-            var login = ViewModel<LoginViewModel>(Page<LoginPage>());
-            Do(() =>
-            {
-                login.Item.UserName = BackEnd.UserName;
-                login.Item.Password = BackEnd.Password;
-                login.LoginCommand.Execute(null);
-            });
+            LogIn(BackEnd.UserName, BackEnd.Password);
             WaitUntil(() => Phone.Dialogs.Count == 1, "the login failed alert");
             Thread.Sleep(1000);
             Assert.Equal(1, Volatile.Read(ref failures));

@@ -38,12 +38,7 @@ namespace Telrovia.Tests
         public void AWrongPasswordShowsTheServersMessageAndStays()
         {
             var login = Page<LoginPage>();
-            Do(() =>
-            {
-                ViewModel<LoginViewModel>(login).Item.UserName = BackEnd.UserName;
-                ViewModel<LoginViewModel>(login).Item.Password = "guess";
-                ViewModel<LoginViewModel>(login).LoginCommand.Execute(null);
-            });
+            LogIn(BackEnd.UserName, "guess");
             WaitUntil(() => Phone.Dialogs.Count == 1, "the alert");
             Assert.Equal("The user name or password is not correct.", Phone.Dialogs[0].Message);
             Assert.Same(login, Phone.CurrentPage);
