@@ -375,7 +375,7 @@ namespace Telrovia.Mobile.Api
 							throw new ApiException(errorDn);
 						}
 					}
-					if (responseMsg.ReasonPhrase == "Unauthorized")
+					if (responseMsg.StatusCode == System.Net.HttpStatusCode.Unauthorized)
 					{
 						// this will signal that the user needs to login again
 						LoggedOut?.Invoke(this, EventArgs.Empty);

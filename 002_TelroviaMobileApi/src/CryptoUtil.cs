@@ -23,7 +23,7 @@ namespace Telrovia.Mobile.Api
         public const Int32 TokenByteSize = 128 / 8;            
 
         private const Int32 PROVIDER_RSA_FULL = 1;
-        private const Int32 RSA_KEY_SIZE = 1024;
+        private const Int32 RSA_KEY_SIZE = 2048;
         private const String RSA_CONTAINER_NAME = "TelroviaContainer";
         private const String RSA_PROVIDER_NAME = "Microsoft Strong Cryptographic Provider";
 
@@ -52,7 +52,7 @@ namespace Telrovia.Mobile.Api
             var result = String.Empty;
             for (var i = 0; i < count; i++)
             {
-                result += (string1[i] + string2[i]);
+                result += String.Concat(string1[i], string2[i]);
             }
             if (string1.SafeLength() > count)
             {
@@ -223,7 +223,7 @@ namespace Telrovia.Mobile.Api
                 return String.Empty;
             }
             var data = message.ToDecryptedBinary(cryptKey, authKey);
-            return Encoding.UTF8.GetString(data, 0, data.Length);
+            return data == null ? null : Encoding.UTF8.GetString(data, 0, data.Length);
         }
 
         public static Byte[] ToDecryptedBinary(this String base64EncryptedMessage, Byte[] cryptKey, Byte[] authKey = null)

@@ -24,6 +24,7 @@ namespace Telrovia.Tests
             var bytes = Convert.FromBase64String(cipher);
             bytes[20] ^= 1;
             Assert.Null(bytes.ToDecryptedBinary(CryptKey, AuthKey));
+            Assert.Null(bytes.ToDecryptedString(CryptKey, AuthKey));
             Assert.Null(cipher.ToDecryptedBinary(CryptKey, CryptKey));
             Assert.Throws<ArgumentException>(() => "x".ToEncryptedString(new byte[16], AuthKey));
         }
@@ -33,7 +34,10 @@ namespace Telrovia.Tests
         {
             Assert.Equal("XrY7u+Ae7tCTyyK7j1rNww==", "hello world".ToMd5HashedString());
 
+            Assert.Equal("a1b2c", CryptoUtil.Mesh("abc", "12"));
+
             CryptoUtil.GenerateRsaKeys(out var publicKey, out var privateKey);
+            Assert.Equal(8 + 12 + 2048 / 8, publicKey.Length);
             var sealedData = Encoding.UTF8.GetBytes("ticket").ToEncryptedRsaBinary(publicKey);
             Assert.Equal("ticket", Encoding.UTF8.GetString(sealedData.ToDecryptedRsaBinary(privateKey)));
             Assert.Equal(128, Encoding.UTF8.GetBytes("x").ToEncryptedRsaBinary(Convert.FromBase64String(EncryptionKeys.PUBLIC_KEY)).Length);
