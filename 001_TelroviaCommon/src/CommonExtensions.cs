@@ -970,7 +970,7 @@ namespace Telrovia.Common
         {
             // Observes the fault so it does not surface as an unobserved task exception; the fault
             // itself is discarded.
-            task.ContinueWith(t => { }, System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
+            task.ContinueWith(t => { var ignored = t.Exception; }, System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
         }
     }
 }

@@ -142,8 +142,8 @@ namespace Telrovia.Common
             if (clean)
                 phoneNumber = FixUpPhoneNumber(phoneNumber);
 
-            // With clean set, null or empty input becomes null here and Length throws.
-            if (phoneNumber.Length != 10)
+            // With clean set, null or empty input becomes null here and is returned as it is.
+            if (phoneNumber?.Length != 10)
                 return phoneNumber;
 
             if (long.TryParse(phoneNumber, out var tmpNumber))

@@ -21,6 +21,8 @@ namespace Telrovia.Tests
             part.FieldDisplayName = "Patient name";
             var copy = MessagePartBase.CreateMessagePart(NotifyMessagePartType.Variable, part.ToString());
             Assert.Equal("Patient name", copy.ToShortString());
+            part.Type = typeof(System.DateTime).ToString();
+            Assert.True(((Variable)MessagePartBase.CreateMessagePart(NotifyMessagePartType.Variable, part.ToString())).IsDateTimeField);
 
             foreach (var type in NotifyMessagePartType.NotifyMessagePartTypes.Where(t => t.Id != NotifyMessagePartType.Tts && t.Id != NotifyMessagePartType.SystemPrompt
                 && t.Id != NotifyMessagePartType.Response && t.Id != NotifyMessagePartType.Label && t.Id != NotifyMessagePartType.Transfer
@@ -97,6 +99,7 @@ namespace Telrovia.Tests
             Assert.Equal("3035551000", CommonUtil.FixUpPhoneNumber("000-555-1000", "303"));
             Assert.Equal("3035550100", CommonUtil.FixUpPhoneNumber("555-0100", "303"));
             Assert.Equal("(303) 555-0100", CommonUtil.FormatPhoneNumber("+1 303 555 0100"));
+            Assert.Null(CommonUtil.FormatPhoneNumber(""));
             Assert.Equal("9" + "3035550100", CommonUtil.FixUpPhoneNumberForDial("303.555.0100", "9"));
 
             Assert.True(CommonUtil.VerifyIsEmail("pat@clinic.example"));

@@ -9,7 +9,7 @@ namespace Telrovia.Common.MessagePart
     public class Variable : MessagePartBase
     {
         /// <summary>
-        /// Kept in memory only, not in the XML; it is set only through the Type setter.
+        /// Kept in memory only, not in the XML; it is set from the stored Type on load and through the Type setter.
         /// </summary>
         private bool _isDateTimeField;
 
@@ -33,6 +33,7 @@ namespace Telrovia.Common.MessagePart
 
             // Calling property that assigns bool too
             IsDataMapped = IsDataMapped;
+            IsDateTimeField = Type?.Contains("DateTime") ?? false;
         }
         #endregion
 
