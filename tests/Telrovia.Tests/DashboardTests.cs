@@ -63,6 +63,24 @@ namespace Telrovia.Tests
         }
 
         [Fact]
+        public void TheLoadingSpinnerStopsAfterAQuickToggle()
+        {
+            var dashboard = SignIn();
+            var model = ViewModel<DashboardViewModel>(dashboard);
+            var spinner = Find<SpinWaitIcon>(Find<LoadingControl>(dashboard, c => true), i => true);
+            WaitUntil(() => model.AppointmentStats.Count > 0 && !model.IsLoading, "today's stats");
+
+            Do(() => model.IsLoading = true);
+            Thread.Sleep(100);
+            Do(() => { model.IsLoading = false; model.IsLoading = true; });
+            Thread.Sleep(100);
+            Do(() => model.IsLoading = false);
+            WaitUntil(() => spinner.Rotation == 0, "the spinner to stop");
+            Thread.Sleep(200);
+            Assert.Equal(0, On(() => spinner.Rotation));
+        }
+
+        [Fact]
         public void TilesOpenTheirPagesAndTheReportTilesOpenTheViewer()
         {
             var dashboard = SignIn();

@@ -10,7 +10,7 @@ namespace Telrovia.Mobile.Client.Controls
         public LoadingControl()
         {
             var icon = new SpinWaitIcon { BindingContext = this };
-            icon.SetBinding(SpinWaitIcon.IsSpinningProperty, nameof(IsSpinning));
+            icon.SetBinding(SpinWaitIcon.IsSpinningProperty, nameof(IsSpinning), BindingMode.OneWay);
             icon.SetBinding(SpinWaitIcon.SpinAxisProperty, nameof(SpinAxis));
             icon.SetBinding(SpinWaitIcon.IconProperty, nameof(Icon));
             icon.SetBinding(Label.TextColorProperty, nameof(IconColor));

@@ -235,10 +235,13 @@ namespace Telrovia.Mobile.Client.Controls
                     return;
                 }
 
+                // A timer whose stop was asked for but not yet taken keeps spinning, so only one
+                // timer ever runs.
+                _stopTimer = false;
+                if (_timerRunning) { return; }
                 // Set before the timer starts so a stop request arriving before the first tick
                 // still waits for it.
                 _timerRunning = true;
-                _stopTimer = false;
                 Device.StartTimer(TimeSpan.FromMilliseconds(SpinSpeed), () =>
                 {
                     _timerRunning = true;
