@@ -36,6 +36,7 @@ namespace Telrovia.Tests
             Do(() => list.ScrollToEnd());
             WaitUntil(() => model.Items.Count == today.Count, "the rest");
             Do(() => list.ScrollToEnd());
+            Assert.False(On(() => list.IsLoadOnDemandActive));
             Assert.Equal(today.Select(a => a.Id), On(() => model.Items.Select(i => i.Item.NotifyAppointmentId)));
 
             Tap(Find<SpinWaitIcon>(page, i => i.Icon == IconType.ArrowLeftCircle));

@@ -42,6 +42,8 @@ namespace Telrovia.Tests
             var mine = Server.Store.QueueItems.Where(q => q.AccountId == account).Select(q => q.Item.UniqueId).ToList();
             Do(() => _list.ScrollToEnd());
             WaitUntil(() => _model.Items.Count == mine.Count, "the rest");
+            Do(() => _list.ScrollToEnd());
+            Assert.False(On(() => _list.IsLoadOnDemandActive));
             Assert.Equal(mine.OrderBy(i => i), On(() => _model.Items.Select(i => i.Item.UniqueId).OrderBy(i => i)));
             Assert.Contains(On(() => Find<Label>(_page).Select(l => l.Text)), t => t != null && t.StartsWith("UPDATED < "));
             Do(() => _list.PullToRefresh());

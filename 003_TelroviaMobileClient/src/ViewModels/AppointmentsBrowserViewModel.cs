@@ -86,10 +86,10 @@ namespace Telrovia.Mobile.Client.ViewModels
                 if (HasMoreItems)
                 {
                     await LoadMore();
-                    // Load-on-demand is switched off only after a page was fetched; when nothing
-                    // remains the flag is left untouched.
-                    listView.IsLoadOnDemandActive = false;
                 }
+                // Load-on-demand is switched off after a page was fetched, or at once when nothing
+                // remains.
+                listView.IsLoadOnDemandActive = false;
             }
             catch (Exception e)
             {

@@ -51,10 +51,10 @@ namespace Telrovia.Mobile.Client.ViewModels
 				if (HasMoreItems)
 				{
 					await LoadMore();
-					// Load-on-demand is switched off only after a page has actually loaded. When
-					// there are no more items, the flag is left as it is.
-					listView.IsLoadOnDemandActive = false;
 				}
+				// Load-on-demand is switched off after a page has loaded, or at once when there
+				// are no more items.
+				listView.IsLoadOnDemandActive = false;
 			}
 			catch (Exception e)
 			{
@@ -233,6 +233,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 			catch (Exception e)
 			{
 				Util.Log(e);
+				IsRefreshing = false;
 			}
 		}
 
