@@ -109,6 +109,20 @@ namespace Telrovia.Tests
         }
 
         [Fact]
+        public void AnInstantMessageThatCannotBeSentSaysSo()
+        {
+            SignIn();
+            Menu("Instant Message");
+            var page = Page<InstantMessagePage>();
+            Phone.Answer = d => "Yes";
+            Do(() => Find<Editor>(page).Single().Text = "The office is closed today because of the storm.");
+            Do(() => Util.Current.XHelper.ServiceUrl = "http://127.0.0.1:9");
+            Tap(Find<RadButton>(page, b => b.Text == "SEND MESSAGE"));
+            WaitUntil(() => Phone.Dialogs.Count == 2, "the failure");
+            Assert.Equal("Something went wrong. Please try again or contact support.", Phone.Dialogs[1].Message);
+        }
+
+        [Fact]
         public void SettingsSwitchesTheAccountTheNextCallsGoTo()
         {
             var dashboard = SignIn();

@@ -129,7 +129,7 @@ namespace Telrovia.Mobile.Client.ViewModels
                     else
                     {
                         // Uses the server's message when one is present, otherwise a generic text.
-                        await Util.ShowMessage(result.Model?.Message.IfEmpty("Something went wrong. Please try again or contact support."), "TelroviaVoice");
+                        await Util.ShowMessage((result.Model?.Message).IfEmpty("Something went wrong. Please try again or contact support."), "TelroviaVoice");
                     }
                 }
             }
