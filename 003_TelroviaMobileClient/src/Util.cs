@@ -250,8 +250,8 @@ namespace Telrovia.Mobile.Client
                 IsLoggedIn = true;
                 TrackEvent(EventType.LogInSuccess);
                 HasSubAccounts = e.Response.HasSubAccounts;
-                // This returns true every time, so the timer keeps running for the life of the
-                // app. Each login starts one more of these timers.
+                // This returns true while signed in, so the timer ends once signed out and each
+                // login starts a new one.
                 Device.StartTimer(TimeSpan.FromSeconds(5), () =>
                 {
                     // If there has been no API activity for over 5 minutes, a no-op call is sent.
@@ -263,7 +263,7 @@ namespace Telrovia.Mobile.Client
                             await Api.Noop();
                         });
                     }
-                    return true;
+                    return IsLoggedIn;
                 });
             }
             catch (Exception ex)

@@ -23,7 +23,7 @@ namespace Telrovia.Mobile.Client.Converters
                 {
                     // If either side does not parse as a double, the value passes through
                     // unchanged; non-double targets are never offset.
-                    if (!double.TryParse(value.SToString(), out var valueDouble) || !double.TryParse(parameter.SToString(), out var parameterDouble))
+                    if (!double.TryParse(value.SToString(), out var valueDouble) || !double.TryParse(parameter.SToString(), NumberStyles.Float, CultureInfo.InvariantCulture, out var parameterDouble))
                     {
                         return value;
                     }

@@ -62,9 +62,8 @@ namespace Telrovia.Mobile.Client.Pages
 
 				if (ViewModel.SupportsPlay)
 					ToolbarItems.Add(new ToolbarItem(ViewModel.PlayToolbarText, Util.GetImage("PlayIcon"), async () => { await ViewModel.OnPlay(); }, ToolbarItemOrder.Primary, priority));
-				// This item's handler calls OnTest, not a pause handler.
 				if (ViewModel.SupportsPause)
-					ToolbarItems.Add(new ToolbarItem(ViewModel.PauseToolbarText, Util.GetImage("PauseIcon"), async () => { await ViewModel.OnTest(); }, ToolbarItemOrder.Primary, priority));
+					ToolbarItems.Add(new ToolbarItem(ViewModel.PauseToolbarText, Util.GetImage("PauseIcon"), async () => { await ViewModel.OnPause(); }, ToolbarItemOrder.Primary, priority));
 				if (ViewModel.SupportsGear)
 					ToolbarItems.Add(new ToolbarItem(ViewModel.GearToolbarText, Util.GetImage("GearIcon"), async () => { await ViewModel.OnGear(); }, ToolbarItemOrder.Primary, priority));
 				if (ViewModel.SupportsUpload)

@@ -61,7 +61,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 
 					Item = param as Models.ReportModel;
 
-					var client = new HttpClient();
+					using var client = new HttpClient();
 					var uri = await Item.ToUri("pdf");
 					_reportData = await client.GetByteArrayAsync(uri);
 					// The raw bytes are kept so that print and the PDF download reuse the same
@@ -153,7 +153,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 			{
 				using (new Helpers.LoadingHelper(this))
 				{
-					var client = new HttpClient();
+					using var client = new HttpClient();
 					var uri = await Item.ToUri("csv");
 					var data = await client.GetByteArrayAsync(uri);
 					return Util.Native.SaveFile($"{reportName}.csv", data);
@@ -175,7 +175,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 			{
 				using (new Helpers.LoadingHelper(this))
 				{
-					var client = new HttpClient();
+					using var client = new HttpClient();
 					var uri = await Item.ToUri("xls");
 					var data = await client.GetByteArrayAsync(uri);
 					return Util.Native.SaveFile($"{reportName}.xls", data);
