@@ -65,8 +65,10 @@ namespace Telrovia.Mobile.Client.Droid
 				callback.OnWriteFinished (new PageRange [] { PageRange.AllPages });
 			} catch (Java.IO.FileNotFoundException ex) {
 				Util.Log (ex);
+				callback.OnWriteFailed (ex.Message);
 			} catch (Exception ex) {
 				Util.Log (ex);
+				callback.OnWriteFailed (ex.Message);
 			} finally {
 				try {
 					if (input != null)

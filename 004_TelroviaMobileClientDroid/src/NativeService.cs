@@ -82,8 +82,10 @@ namespace Telrovia.Mobile.Client.Droid
 						break;
 					case ".jpg":
 					case ".jpeg":
-					case ".png":
 						extensionType = "image/jpeg";
+						break;
+					case ".png":
+						extensionType = "image/png";
 						break;
 				}
 
