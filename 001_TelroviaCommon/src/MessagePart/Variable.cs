@@ -31,9 +31,9 @@ namespace Telrovia.Common.MessagePart
             // fields.
             DateTimeFormatTypeId = DateTimeFormatTypeId ?? 9;
 
-            // Calling property that assigns bool too
+            // Calling properties that assign bools too
             IsDataMapped = IsDataMapped;
-            IsDateTimeField = Type?.Contains("DateTime") ?? false;
+            Type = Type;
         }
         #endregion
 
