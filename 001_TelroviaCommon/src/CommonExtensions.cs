@@ -860,7 +860,7 @@ namespace Telrovia.Common
                 return phoneNumber;
 
             // TryParse guards against non-digit 10-character text such as "555-123-45".
-            if (long.TryParse(phoneNumber, out var tmpNumber))
+            if (long.TryParse(phoneNumber, out _))
                 return $"({phoneNumber.Substring(0, 3)}) {phoneNumber.Substring(3, 3)}-{phoneNumber.Substring(6, 4)}";
 
             return phoneNumber;

@@ -27,8 +27,8 @@ namespace Telrovia.Common
                 customText = string.Empty;
             customText = customText.Trim();
 
-            // Only type 12 carries custom text; for every other type the text is cleared.
-            if (notifyResultType != 12)
+            // Only type Custom carries custom text; for every other type the text is cleared.
+            if (notifyResultType != NotifyResultType.Custom)
             {
                 customText = string.Empty;
                 return notifyResultType;
@@ -37,7 +37,7 @@ namespace Telrovia.Common
             if (string.IsNullOrWhiteSpace(customText))
             {
                 customText = "Invalid Custom Result";
-                return 12;
+                return NotifyResultType.Custom;
             }
 
             // Matches are case-insensitive against lowercased descriptions and aliases; a match
@@ -49,7 +49,7 @@ namespace Telrovia.Common
                 return ret;
             }
 
-            // Unmatched text stays as the custom result with type 12.
+            // Unmatched text stays as the custom result with type Custom.
             return notifyResultType;
         }
 
@@ -146,7 +146,7 @@ namespace Telrovia.Common
             if (phoneNumber?.Length != 10)
                 return phoneNumber;
 
-            if (long.TryParse(phoneNumber, out var tmpNumber))
+            if (long.TryParse(phoneNumber, out _))
                 return $"({phoneNumber.Substring(0, 3)}) {phoneNumber.Substring(3, 3)}-{phoneNumber.Substring(6, 4)}";
 
             return phoneNumber;

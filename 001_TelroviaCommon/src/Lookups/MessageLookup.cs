@@ -52,8 +52,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static string GetValue(int id)
 		{
-			var mix = GetLookup(id);
-			return (mix != null) ? mix.Value : string.Empty;
+			var lookup = GetLookup(id);
+			return (lookup != null) ? lookup.Value : string.Empty;
 		}
 
 		/// <summary>
@@ -63,8 +63,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static int GetId(string value)
 		{
-			var mix = GetLookup(value);
-			return (mix != null) ? mix.Id : 0;
+			var lookup = GetLookup(value);
+			return (lookup != null) ? lookup.Id : 0;
 		}
 
 		/// <summary>
@@ -72,8 +72,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static string GetDescription(int id)
 		{
-			var mix = GetLookup(id);
-			return (mix != null) ? mix.Description : string.Empty;
+			var lookup = GetLookup(id);
+			return (lookup != null) ? lookup.Description : string.Empty;
 		}
 
 		/// <summary>
@@ -82,8 +82,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static string GetDescription(string value)
 		{
-			var mix = GetLookup(value);
-			return (mix != null) ? mix.Description : string.Empty;
+			var lookup = GetLookup(value);
+			return (lookup != null) ? lookup.Description : string.Empty;
 		}
 
 		/// <summary>
@@ -465,8 +465,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static string GetValue(int id)
 		{
-			var mix = GetLookup(id);
-			return (mix != null) ? mix.Value : string.Empty;
+			var lookup = GetLookup(id);
+			return (lookup != null) ? lookup.Value : string.Empty;
 		}
 
 		/// <summary>
@@ -474,8 +474,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static int GetId(string value)
 		{
-			var mix = GetLookup(value);
-			return (mix != null) ? mix.Id : 0;
+			var lookup = GetLookup(value);
+			return (lookup != null) ? lookup.Id : 0;
 		}
 
 		/// <summary>
@@ -484,8 +484,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static string GetDescription(int id)
 		{
-			var mix = GetLookup(id);
-			return (mix != null) ? mix.Description : string.Empty;
+			var lookup = GetLookup(id);
+			return (lookup != null) ? lookup.Description : string.Empty;
 		}
 
 		/// <summary>
@@ -493,8 +493,8 @@ namespace Telrovia.Common.Lookups
 		/// </summary>
 		public static string GetDescription(string value)
 		{
-			var mix = GetLookup(value);
-			return (mix != null) ? mix.Description : string.Empty;
+			var lookup = GetLookup(value);
+			return (lookup != null) ? lookup.Description : string.Empty;
 		}
 
 		/// <summary>

@@ -176,8 +176,8 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                // Each digit setting falls back to the key named in the default menu text: Four,
-                // Seven, Nine, One, Zero, and ExitCall for exit.
+                // Each digit setting falls back to the key named in the default menu text: 4, 7,
+                // 9, 1, 0, and Star for exit.
                 return ( DigitType )( GetInt( "ReplayDigitType" ) ?? ( int )DigitType._4 );
             }
             set

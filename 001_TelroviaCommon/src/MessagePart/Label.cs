@@ -20,7 +20,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return 10; }
+            get { return Lookups.NotifyMessagePartType.Label; }
         }
 
         protected override string GetInternalMessageString()

@@ -3,7 +3,7 @@ namespace Telrovia.Common.MessagePart
     public class LogResult : MessagePartBase
     {
         /// <summary>
-        /// A stored result id that is missing is written back as NoResult, so the getter never
+        /// A stored result id that is missing is written back as Unknown, so the getter never
         /// returns null after construction through this path.
         /// </summary>
         public LogResult(string xmlData) : base(xmlData) 
@@ -36,7 +36,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return 14; }
+            get { return Lookups.NotifyMessagePartType.LogResult; }
         }
 
         protected override string GetInternalMessageString()

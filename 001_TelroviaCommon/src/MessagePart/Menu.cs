@@ -61,8 +61,8 @@ namespace Telrovia.Common.MessagePart
         }
 
         /// <summary>
-        /// An unmapped digit gets a placeholder item with action type 1 and NoResult, carrying the
-        /// digit pressed, so callers never receive null.
+        /// An unmapped digit gets a placeholder item with action type None and result Unknown,
+        /// carrying the digit pressed, so callers never receive null.
         /// </summary>
         public static MenuItem GetMenuItem(List<MenuItem> menuItems, int digitNumber)
         {
@@ -74,7 +74,7 @@ namespace Telrovia.Common.MessagePart
             if (menuItem == null)
                 menuItem = new MenuItem(parentMenu,
                     0,
-                    1,
+                    Lookups.MenuActionType.None,
                     default(Int64?),
                     String.Empty,
                     String.Empty,
@@ -157,15 +157,14 @@ namespace Telrovia.Common.MessagePart
                     // is assigned back.
                     _menuItemCache = new List<MenuItem>();
 
-                    // Digit 1 uses action type 4 with result type 1 and speech words "1; Confirm;
-                    // Yes".
+                    // Digit 1 logs Confirmed, with speech words "1; Confirm; Yes".
                     _menuItemCache.Add(new MenuItem(this,
                         1,
-                        4,
+                        Lookups.MenuActionType.LogResult,
                         default(Int64?),
                         String.Empty,
                         String.Empty,
-                        1,
+                        Lookups.NotifyResultType.Confirmed,
                         String.Empty,
                         false,
                         "1; Confirm; Yes",
@@ -183,15 +182,14 @@ namespace Telrovia.Common.MessagePart
                         String.Empty,
                         String.Empty));
 
-                    // Digit 2 uses action type 4 with result type 2 and speech words "2; Cancel;
-                    // No".
+                    // Digit 2 logs Cancelled, with speech words "2; Cancel; No".
                     _menuItemCache.Add(new MenuItem(this,
                         2,
-                        4,
+                        Lookups.MenuActionType.LogResult,
                         default(Int64?),
                         String.Empty,
                         String.Empty,
-                        2,
+                        Lookups.NotifyResultType.Cancelled,
                         String.Empty,
                         false,
                         "2; Cancel; No",
@@ -209,11 +207,11 @@ namespace Telrovia.Common.MessagePart
                         String.Empty,
                         String.Empty));
 
-                    // Digit 3 uses action type 10 with ReplayApptInfoOnly set and speech words "3;
-                    // Replay; Repeat".
+                    // Digit 3 replays with ReplayApptInfoOnly set and speech words "3; Replay;
+                    // Repeat".
                     _menuItemCache.Add(new MenuItem(this,
                         3,
-                        10,
+                        Lookups.MenuActionType.ReplayMessage,
                         default(Int64?),
                         String.Empty,
                         String.Empty,
@@ -286,7 +284,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return 27; }
+            get { return Lookups.NotifyMessagePartType.Menu; }
         }
 
         protected override string GetInternalMessageString()

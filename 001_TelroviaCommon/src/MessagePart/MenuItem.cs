@@ -17,7 +17,7 @@ namespace Telrovia.Common.MessagePart
         private bool _inRaisePropertyChangedEvent;
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public MenuItem(Menu parentMenu, int? digitNumber = (int)DigitType.None, int? menuActionTypeId = 1, long? jumpToNotifyMessageId = null, string jumpToNotifyMessageName = "", string gotoLabelName = "",
+        public MenuItem(Menu parentMenu, int? digitNumber = (int)DigitType.None, int? menuActionTypeId = MenuActionType.None, long? jumpToNotifyMessageId = null, string jumpToNotifyMessageName = "", string gotoLabelName = "",
             int? notifyResultTypeId = NotifyResultType.Unknown, string customNotifyResultText = "", bool? replayMenuAfterAction = false,
             string speechCommands = "", bool? replayApptInfoOnly = false, long? playMessagePartId = null, string playMessagePartName = "", string textToSpeak = "", string variableString = null, long? playVoicePromptId = null, string playVoicePromptName = "",
             long? recordMessagePromptId = null, string recordMessagePromptName = "", bool? recordPlayBeep = true, long? transferMessagePromptId = null, string transferMessagePromptName = "", string transferPhoneNumber = "")
@@ -337,10 +337,10 @@ namespace Telrovia.Common.MessagePart
                 switch ((int)MenuActionTypeId)
                 {
                     case MenuActionType.LogResult:
-                        string text = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
+                        string resultText = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
                         // For a custom note, the user's own text replaces the lookup description.
-                        if (NotifyResultTypeId == NotifyResultType.Custom) { text = CustomNotifyResultText; }
-                        return string.Format("Log: {0}", text);
+                        if (NotifyResultTypeId == NotifyResultType.Custom) { resultText = CustomNotifyResultText; }
+                        return string.Format("Log: {0}", resultText);
 
                     case MenuActionType.MessageJump:
                         return "Jump to Message: " + JumpToNotifyMessageName;
@@ -367,14 +367,14 @@ namespace Telrovia.Common.MessagePart
                         return "Transfer to: " + TransferPhoneNumber;
 
                     case MenuActionType.LogAndPlayTts:
-                        string text2 = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
-                        if (NotifyResultTypeId == NotifyResultType.Custom) { text2 = CustomNotifyResultText; }
-                        return string.Format("Log: {0} & TTS: {1}", text2, TextToSpeak);
+                        string ttsResultText = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
+                        if (NotifyResultTypeId == NotifyResultType.Custom) { ttsResultText = CustomNotifyResultText; }
+                        return string.Format("Log: {0} & TTS: {1}", ttsResultText, TextToSpeak);
 
                     case MenuActionType.LogAndPlayVoice:
-                        string text3 = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
-                        if (NotifyResultTypeId == NotifyResultType.Custom) { text3 = CustomNotifyResultText; }
-                        return string.Format("Log: {0} & Voice Phrase: {1}", text3, PlayVoicePromptName);
+                        string voiceResultText = Lookups.NotifyResultType.GetDescription(NotifyResultTypeId.GetValueOrDefault());
+                        if (NotifyResultTypeId == NotifyResultType.Custom) { voiceResultText = CustomNotifyResultText; }
+                        return string.Format("Log: {0} & Voice Phrase: {1}", voiceResultText, PlayVoicePromptName);
 
                 }
             }

@@ -82,7 +82,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return (int)Lookups.NotifyMessagePartType.MessageText; }
+            get { return Lookups.NotifyMessagePartType.MessageText; }
         }
 
         protected override string GetInternalMessageString()

@@ -10,7 +10,7 @@ namespace Telrovia.Common.MessagePart
     public class Postcard : MessagePartBase
     {
         public Postcard(string xmlData) : base(xmlData) { }
-        public int PostcardTypeId { get { return GetInt("PostcardTypeId") ?? (int)PostcardType.Postcard; }
+        public int PostcardTypeId { get { return GetInt("PostcardTypeId") ?? PostcardType.Postcard; }
             set { SetValue("PostcardTypeId", value); } }
         public string TitleMessage { get { return GetString("TitleMessage", "A Friendly Reminder from"); }
             set { SetValue("TitleMessage", value); } }
@@ -44,7 +44,7 @@ namespace Telrovia.Common.MessagePart
         /// The summary is empty, so the short string is empty and the message view reads "[]".
         /// </summary>
         public override string ToDescriptiveString() { return string.Empty; }
-        public override int NotifyMessagePartTypeId { get { return (int)Lookups.NotifyMessagePartType.Postcard; } }
+        public override int NotifyMessagePartTypeId { get { return Lookups.NotifyMessagePartType.Postcard; } }
         protected override string GetInternalMessageString() { return "[" + this.ToDescriptiveString() + "]"; }
     }
 }

@@ -44,7 +44,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return (int)Lookups.NotifyMessagePartType.Record; }
+            get { return Lookups.NotifyMessagePartType.Record; }
         }
 
         protected override string GetInternalMessageString()

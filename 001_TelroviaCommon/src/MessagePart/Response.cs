@@ -134,7 +134,7 @@ namespace Telrovia.Common.MessagePart
         /// </summary>
         public override int NotifyMessagePartTypeId
         {
-            get { return 9; }
+            get { return Lookups.NotifyMessagePartType.Response; }
         }
         #endregion
 
@@ -152,18 +152,18 @@ namespace Telrovia.Common.MessagePart
                 {
                     result += "when '" + r.NotifyResponseName + "' then " + ResponseActionType.GetDescription(r.ResponseActionTypeId) + " '";
                 }
-                // Action types 1 and 6 append a target name and 7 the logged result; other types leave an empty
-                // quoted target, e.g. "when '2' then X ''".
+                // MessageJump and GotoLabel append a target name and LogResult the logged result;
+                // other types leave an empty quoted target, e.g. "when '2' then X ''".
                 switch (r.ResponseActionTypeId)
                 {
-                    case 1:
+                    case ResponseActionType.MessageJump:
                         result += r.JumpToNotifyMessageName;
                         break;
-                    case 6:
+                    case ResponseActionType.GotoLabel:
                         result += r.GotoLabelName;
                         break;
-                    case 7:
-                        result += r.NotifyResultTypeId == 12 ? r.CustomNotifyResultText : NotifyResultType.GetDescription(r.NotifyResultTypeId ?? 11);
+                    case ResponseActionType.LogResult:
+                        result += r.NotifyResultTypeId == NotifyResultType.Custom ? r.CustomNotifyResultText : NotifyResultType.GetDescription(r.NotifyResultTypeId ?? NotifyResultType.Unknown);
                         break;
                 }
                 result += "', ";
@@ -187,16 +187,16 @@ namespace Telrovia.Common.MessagePart
         #region Constructors
         public ResponseItem()
         {
-            // New items default to action type 7 with result type 11, which the Action property
-            // describes as a logged result.
-            ResponseActionTypeId = 7;
+            // New items default to action type LogResult with result type Unknown, which the
+            // Action property describes as a logged result.
+            ResponseActionTypeId = ResponseActionType.LogResult;
             // UniqueId is not written to XML by Response, so every read of ResponseItems produces
             // new ids.
             UniqueId = Guid.NewGuid().ToString("N");
             NotifyResponseName = string.Empty;
             JumpToNotifyMessageName = string.Empty;
             GotoLabelName = string.Empty;
-            NotifyResultTypeId = 11;
+            NotifyResultTypeId = NotifyResultType.Unknown;
             CustomNotifyResultText = string.Empty;
         }
         #endregion
@@ -218,19 +218,19 @@ namespace Telrovia.Common.MessagePart
             {
                 switch (ResponseActionTypeId)
                 {
-                    case 1:
+                    case ResponseActionType.MessageJump:
                         return ResponseActionType.MessageJumpType.Description + ": " + JumpToNotifyMessageName;
-                    case 6:
+                    case ResponseActionType.GotoLabel:
                         return ResponseActionType.GotoLabelType.Description + ": " + GotoLabelName;
-                    case 7:
+                    case ResponseActionType.LogResult:
                         {
                             var result = ResponseActionType.LogResultType.Description + ": ";
-                            // Result type 12 shows the free-form custom text instead of a lookup
-                            // description.
-                            if (NotifyResultTypeId == 12)
+                            // Result type Custom shows the free-form custom text instead of a
+                            // lookup description.
+                            if (NotifyResultTypeId == NotifyResultType.Custom)
                                 result += CustomNotifyResultText;
                             else
-                                result += NotifyResultType.GetDescription(NotifyResultTypeId ?? 11);
+                                result += NotifyResultType.GetDescription(NotifyResultTypeId ?? NotifyResultType.Unknown);
                             return result;
                         }
                     default:

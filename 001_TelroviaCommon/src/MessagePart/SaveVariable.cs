@@ -83,7 +83,7 @@ namespace Telrovia.Common.MessagePart
         {
             // This type id identifies the part kind and must stay distinct across all message part
             // classes.
-            get { return 23; }
+            get { return Lookups.NotifyMessagePartType.SaveVariable; }
         }
 
         #endregion

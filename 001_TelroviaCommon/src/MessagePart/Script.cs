@@ -37,7 +37,7 @@ namespace Telrovia.Common.MessagePart
         {
             // This type id identifies the part kind and must stay distinct across all message part
             // classes.
-            get { return 28; }
+            get { return Lookups.NotifyMessagePartType.Script; }
         }
 
         #endregion

@@ -46,7 +46,7 @@ namespace Telrovia.Common.MessagePart
         {
             // This type id identifies the part kind and must stay distinct across all message part
             // classes.
-            get { return 2; }
+            get { return Lookups.NotifyMessagePartType.SystemPrompt; }
         }
 
         #endregion

@@ -53,7 +53,7 @@ namespace Telrovia.Common.MessagePart
         {
             // This type id identifies the part kind and must stay distinct across all message part
             // classes.
-            get { return 15; }
+            get { return Lookups.NotifyMessagePartType.Transfer; }
         }
 
         #endregion

@@ -34,7 +34,7 @@ namespace Telrovia.Common.MessagePart
         {
             // This type id identifies the part kind and must stay distinct across all message part
             // classes.
-            get { return 1; }
+            get { return Lookups.NotifyMessagePartType.Tts; }
         }
 
         #endregion

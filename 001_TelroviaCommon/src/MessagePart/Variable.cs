@@ -27,9 +27,9 @@ namespace Telrovia.Common.MessagePart
                 Field = "Name"; // default
             }
 
-            // Writes format 9 when none is stored, so ToDescriptiveString can read .Value for date
-            // fields.
-            DateTimeFormatTypeId = DateTimeFormatTypeId ?? 9;
+            // Writes DayOfWeekAndTime when no format is stored, so ToDescriptiveString can read
+            // .Value for date fields.
+            DateTimeFormatTypeId = DateTimeFormatTypeId ?? DateTimeFormatType.DayOfWeekAndTime;
 
             // Calling properties that assign bools too
             IsDataMapped = IsDataMapped;
@@ -213,7 +213,7 @@ namespace Telrovia.Common.MessagePart
 
                 // Setting this also overwrites VariableType, so it can never select a message
                 // variable.
-                VariableType = (VariableType)(value ? VariableType.Contact : VariableType.Appointment);
+                VariableType = value ? VariableType.Contact : VariableType.Appointment;
             }
         }
 
@@ -253,7 +253,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return 5; }
+            get { return Lookups.NotifyMessagePartType.Variable; }
         }
 
         #endregion

@@ -99,7 +99,7 @@ namespace Telrovia.Common.MessagePart
 
         public override int NotifyMessagePartTypeId
         {
-            get { return 16; }
+            get { return Lookups.NotifyMessagePartType.IfStatement; }
         }
 
         protected override string GetInternalMessageString()
@@ -114,7 +114,7 @@ namespace Telrovia.Common.MessagePart
     {
         /// <summary>
         /// Defaults give a new branch that compares Message.CustomField1 for equality and logs the
-        /// NoResult result type.
+        /// Unknown result type.
         /// </summary>
         public IfStatementItem(IfStatement parent)
         {
@@ -169,7 +169,7 @@ namespace Telrovia.Common.MessagePart
                     var result = Lookups.ResponseActionType.LogResultType.Description + ": ";
 
                     // A custom result shows its free text; any other result, or a missing one
-                    // treated as NoResult, shows the lookup description.
+                    // treated as Unknown, shows the lookup description.
                     if (this.NotifyResultTypeId == Lookups.NotifyResultType.Custom)
                         result += this.CustomNotifyResultText;
                     else
