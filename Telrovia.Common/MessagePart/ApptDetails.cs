@@ -62,7 +62,7 @@ namespace Telrovia.Common.MessagePart
         {
             get
             {
-                // An unset or non-numeric value falls back to the WeekDayMonthDay format.
+                // An unset or non-numeric value falls back to the DayOfWeekAndTime format.
                 return GetInt( "DateTimeFormatTypeId" ).GetValueOrDefault( Lookups.DateTimeFormatType.DayOfWeekAndTime );
             }
             set

@@ -8,9 +8,9 @@ namespace Telrovia.Common.MessagePart
         public Break( string xmlData )
             :base( xmlData )
         {
-            // An unset or non-numeric length is written back as ThreeSeconds during construction.
-            // The XML therefore always holds a length afterwards, and this write can raise
-            // PropertyChanged.
+            // An unset or non-numeric length is written back as medium (3 seconds) during
+            // construction. The XML therefore always holds a length afterwards, and this write can
+            // raise PropertyChanged.
             BreakLengthTypeId = BreakLengthTypeId ?? BreakLengthType.medium;
         }
 
