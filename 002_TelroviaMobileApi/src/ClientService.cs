@@ -190,8 +190,7 @@ namespace Telrovia.Mobile.Api
 			var bytes = System.Text.Encoding.UTF8.GetBytes(authValue);
 			var base64 = Convert.ToBase64String(bytes);
 			var param = $"token=\"{base64}\"";
-			var value = new System.Net.Http.Headers.AuthenticationHeaderValue("User", param);
-			return value;
+			return new System.Net.Http.Headers.AuthenticationHeaderValue("User", param);
 		}
 
 		private System.Net.Http.HttpClient CreateClient(bool useAuth = true)
@@ -211,11 +210,10 @@ namespace Telrovia.Mobile.Api
 
 		private static System.Net.Http.StringContent ToJson<TModel>(TModel model)
 		{
-			var content = new System.Net.Http.StringContent(
+			return new System.Net.Http.StringContent(
 				 Newtonsoft.Json.JsonConvert.SerializeObject(model),
 				 System.Text.Encoding.UTF8,
 				 "application/json");
-			return content;
 		}
 
 		private async Task<ApiResult<string>> Delete(string url)
@@ -227,8 +225,7 @@ namespace Telrovia.Mobile.Api
 				using (var client = CreateClient())
 				{
 					var response = await client.DeleteAsync(url);
-					var result = new ApiResult<string>(await ProcessResultAsync<string>(response));
-					return result;
+					return new ApiResult<string>(await ProcessResultAsync<string>(response));
 				}
 			}
 			catch (Exception ex)
@@ -265,8 +262,7 @@ namespace Telrovia.Mobile.Api
 				using (var client = CreateClient(useAuth))
 				{
 					var response = await client.GetAsync(url);
-					var result = new ApiResult<TModel>(await ProcessResultAsync<TModel>(response));
-					return result;
+					return new ApiResult<TModel>(await ProcessResultAsync<TModel>(response));
 				}
 			}
 			catch (Exception ex)
@@ -294,8 +290,7 @@ namespace Telrovia.Mobile.Api
 				using (var client = CreateClient())
 				{
 					var response = await client.PutAsync(url, content);
-					var result = new ApiResult<TModel>(await ProcessResultAsync<TModel>(response));
-					return result;
+					return new ApiResult<TModel>(await ProcessResultAsync<TModel>(response));
 				}
 			}
 			catch (Exception ex)
@@ -320,8 +315,7 @@ namespace Telrovia.Mobile.Api
 				using (var client = CreateClient())
 				{
 					var response = await client.PostAsync(url, content);
-					var result = new ApiResult<TOutModel>(await ProcessResultAsync<TOutModel>(response, null, raiseOnException));
-					return result;
+					return new ApiResult<TOutModel>(await ProcessResultAsync<TOutModel>(response, null, raiseOnException));
 				}
 			}
 			catch (Exception ex)
@@ -410,7 +404,7 @@ namespace Telrovia.Mobile.Api
 		#region Private Fields
 		private const string DEFAULT_ROOT_URL = "https://voice.example";
 		private string _rootUrl;
-		private static readonly byte[] PublicKey = Convert.FromBase64String("BgIAAACkAABSU0ExAAQAAAEAAQAB1mzXQ2SO3JwalPboA7A5sdLHELP0EeJKMum9THi1xXijgnMfnbjlutS100WSNXDr/qIDdPT8fuVWD5uiNKWgaK9ybIHokwbnUbdIwUQJAJJBsyWfkYi3FqJeGx1pG1q+53NShxSfdbojpLUkLEH9S9xUFyc9dNTAsA948WbGxg==");
+		private static readonly byte[] PublicKey = Convert.FromBase64String(EncryptionKeys.PUBLIC_KEY);
 		#endregion
 
 		#region Public Properties

@@ -81,14 +81,12 @@ namespace Telrovia.Mobile.Api
         {
             var randomInt = GetRandomInt();      
             var secondsFromDateTimeBase = (Int32)DateTime.UtcNow.Subtract(DatetimeBase).TotalSeconds;
-            var randomTime = ((Int64)randomInt << 32) + secondsFromDateTimeBase;            
-            return randomTime;
+            return ((Int64)randomInt << 32) + secondsFromDateTimeBase;
         }
 
         public static DateTime GetDateTime(Int64 randomTime)
         {
-            var dateTime = DatetimeBase.AddSeconds((Int32)randomTime);
-            return dateTime;
+            return DatetimeBase.AddSeconds((Int32)randomTime);
         }
 
         public static Byte[] GetRandom(int byteLength)
