@@ -89,8 +89,7 @@ namespace Telrovia.Mobile.Client.Controls
             try
             {
                 var control = (SpinWaitIcon)b;
-                var val = (IconType)n;
-                control.Text = val.Convert();
+                control.Text = ((IconType)n).Convert();
             }
             catch (Exception ex) { Util.Log(ex); }
         });

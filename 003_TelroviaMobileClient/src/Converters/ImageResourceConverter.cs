@@ -17,16 +17,16 @@ namespace Telrovia.Mobile.Client.Converters
             try
             {
                 // SToString is used so a null value becomes text rather than throwing.
-                var myImage = value.SToString();
+                var imageName = value.SToString();
 
                 // UWP looks up bundled images in an Images folder, so the name is
                 // prefixed there; other platforms resolve the bare file name.
                 if (Device.RuntimePlatform == Device.UWP)
                 {
-                    return $"Images/{myImage}";
+                    return $"Images/{imageName}";
                 }
 
-                return myImage;
+                return imageName;
             }
             catch (Exception e)
             {

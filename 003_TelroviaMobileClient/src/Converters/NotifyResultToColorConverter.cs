@@ -12,10 +12,10 @@ namespace Telrovia.Mobile.Client.Converters
         {
             try
             {
-                // A non-int or null value falls back to 75 before the icon lookup.
-                var resulttypeid = value as int? ?? 75;
+                // A non-int or null value falls back to Pending before the icon lookup.
+                var resultTypeId = value as int? ?? Telrovia.Common.Lookups.NotifyResultType.Pending;
 
-                var iconType = Util.NotifyResultTypeToIcon(resulttypeid);
+                var iconType = Util.NotifyResultTypeToIcon(resultTypeId);
 
                 // The color follows the icon returned by Util, so both converters stay in step for
                 // the same result code.

@@ -12,11 +12,11 @@ namespace Telrovia.Mobile.Client.Converters
         {
             try
             {
-                // A null or non-int value is treated as result 75, as in
+                // A null or non-int value is treated as result Pending, as in
                 // NotifyResultToColorConverter.
-                var resulttypeid = value as int? ?? 75;
+                var resultTypeId = value as int? ?? Telrovia.Common.Lookups.NotifyResultType.Pending;
 
-                return Util.NotifyResultTypeToIcon(resulttypeid);
+                return Util.NotifyResultTypeToIcon(resultTypeId);
             }
             catch (Exception e)
             {

@@ -1,4 +1,5 @@
 using Telrovia.Common;
+using Telrovia.Common.Lookups;
 using System;
 
 namespace Telrovia.Mobile.Client.Models
@@ -15,7 +16,7 @@ namespace Telrovia.Mobile.Client.Models
         /// Default report type when none is chosen; the number has no meaning defined in this
         /// class.
         /// </summary>
-        private int _reportTypeId = 19;
+        private int _reportTypeId = ReportType.CondensedResults;
 
         /// <summary>
         /// Start and end both default to today's date with no time part, giving a one-day range;

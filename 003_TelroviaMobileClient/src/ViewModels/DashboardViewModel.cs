@@ -104,7 +104,7 @@ namespace Telrovia.Mobile.Client.ViewModels
             {
                 StartDate = DateTime.Now.Date.AddDays(-1),
                 EndDate = DateTime.Now.Date.AddDays(-1),
-                ReportTypeId = (int)ReportType.CondensedResults,
+                ReportTypeId = ReportType.CondensedResults,
                 SortField1 = "Appointment date/time",
                 SortField1Descending = false
             });
@@ -116,7 +116,7 @@ namespace Telrovia.Mobile.Client.ViewModels
             {
                 StartDate = DateTime.Now.Date,
                 EndDate = DateTime.Now.Date,
-                ReportTypeId = (int)ReportType.CondensedResults,
+                ReportTypeId = ReportType.CondensedResults,
                 SortField1 = "Appointment date/time",
                 SortField1Descending = false
             });
@@ -131,7 +131,7 @@ namespace Telrovia.Mobile.Client.ViewModels
             {
                 StartDate = DateTime.Now.Date,
                 EndDate = DateTime.Now.Date,
-                ReportTypeId = (int)ReportType.AccountUsageReport
+                ReportTypeId = ReportType.AccountUsageReport
             });
         });
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 using Telrovia.Common;
-using Telrovia.Common.Contracts;
 using Telrovia.Mobile.Api;
 using Telrovia.Mobile.Api.Contracts;
 using Telrovia.Mobile.Client.Helpers;
@@ -116,7 +115,7 @@ namespace Telrovia.Mobile.Client.ViewModels
                         var result = await Util.Api.Login(userName, password);
                         // Both the transport result and the auth payload must report success; a
                         // null result or a model that is not an AuthResponse counts as failure.
-                        if (result?.Success == true && (result.Model as AuthResponse)?.Success == true)
+                        if (result?.Success == true && result.Model?.Success == true)
                         {
                             if (UserSettings.SaveUserName)
                             {
@@ -134,7 +133,7 @@ namespace Telrovia.Mobile.Client.ViewModels
                         // to ShowMessage.
                         if (result?.Model?.Message.IsNotEmpty() == true)
                         {
-                            errorMessage = (result.Model as AuthResponse)?.Message;
+                            errorMessage = result.Model.Message;
                         }
 
                         await Util.ShowMessage(errorMessage);

@@ -77,7 +77,7 @@ namespace Telrovia.Mobile.Client.ViewModels
 		}
 
 		#region Private
-		private void PageCountChanged(string s, int i)
+		private void PageCountChanged(string propertyName, int value)
 		{
 			// Both flags need more than one page. Example: page 1 of 3 allows forward only, and
 			// page 3 of 3 allows back only.
