@@ -16,9 +16,9 @@ namespace Telrovia.Mobile.Client.Droid
 	{
 		string FileToPrint { get;  }
 
-		internal CustomPrintDocumentAdapter (string fileDesc)
+		internal CustomPrintDocumentAdapter (string filePath)
 		{
-			FileToPrint = fileDesc;
+			FileToPrint = filePath;
 		}
 
 		static Util Util {

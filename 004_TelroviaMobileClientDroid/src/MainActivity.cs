@@ -41,8 +41,7 @@ namespace Telrovia.Mobile.Client.Droid
 				// loaded.
 				Forms.Init (this, savedInstanceState);
 
-				var core = new CoreApp ();
-				LoadApplication (core);
+				LoadApplication (new CoreApp ());
 			} catch (Exception ex) {
 				Util.Current?.Log (ex);
 			}

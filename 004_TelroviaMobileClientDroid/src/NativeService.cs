@@ -35,9 +35,8 @@ namespace Telrovia.Mobile.Client.Droid
 					inputStream.CopyTo (file);
 				}
 
-				var fileDesc = path;
 				var printMgr = (PrintManager)MainActivity.Context.GetSystemService (Context.PrintService);
-				var printAdapter = new CustomPrintDocumentAdapter (fileDesc);
+				var printAdapter = new CustomPrintDocumentAdapter (path);
 				// The file name doubles as the print job name shown to the user.
 				printMgr.Print (fileName, printAdapter, null);
 			} catch (Exception ex) {
@@ -91,9 +90,9 @@ namespace Telrovia.Mobile.Client.Droid
 
 				Java.IO.File file = new Java.IO.File (filePath);
 				file.SetReadable (true);
-				Android.Net.Uri path = Android.Net.Uri.FromFile (file);
+				Android.Net.Uri uri = Android.Net.Uri.FromFile (file);
 				Intent intent = new Intent (Intent.ActionView);
-				intent.SetDataAndType (path, extensionType);
+				intent.SetDataAndType (uri, extensionType);
 				// NewTask is needed because the launch can come from outside an activity call
 				// chain; the grant lets the viewer read the file.
 				intent.SetFlags (ActivityFlags.NewTask | ActivityFlags.NewDocument | ActivityFlags.GrantReadUriPermission);
