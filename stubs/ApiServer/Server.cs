@@ -1,5 +1,5 @@
-// Stand-in for the service's REST back end: the endpoints that 002's ClientService and the app's
-// report download call, over the in-memory Store.
+// Stand-in for the service's REST back end: the endpoints that Telrovia.Mobile.Api's ClientService
+// and the app's report download call, over the in-memory Store.
 using System.Text;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;

@@ -1,5 +1,5 @@
 // Stand-in for the PCLCrypto package, which no registry here serves. Only the members that
-// 002's CryptoUtil calls, each handed on to System.Security.Cryptography.
+// Telrovia.Mobile.Api's CryptoUtil calls, each handed on to System.Security.Cryptography.
 using System;
 using System.Security.Cryptography;
 

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Telrovia.Tests
 {
-    // Job 27 and the wire form of 002's contracts.
+    // Job 27 and the wire form of Telrovia.Mobile.Api's contracts.
     public class ApiTests
     {
         private static readonly byte[] CryptKey = Convert.FromBase64String(EncryptionKeys.CRYPT_KEY);

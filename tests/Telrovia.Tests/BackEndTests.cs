@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Telrovia.Tests
 {
-    // The back end stand-in through 002's own ClientService.
+    // The back end stand-in through Telrovia.Mobile.Api's own ClientService.
     public class BackEndTests : IClassFixture<BackEnd>
     {
         private readonly BackEnd _server;

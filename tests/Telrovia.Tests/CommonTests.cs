@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Telrovia.Tests
 {
-    // Jobs 22-26: the shared library 001.
+    // Jobs 22-26: the shared library Telrovia.Common.
     public class CommonTests
     {
         [Fact]
