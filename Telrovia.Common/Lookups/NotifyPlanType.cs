@@ -24,7 +24,9 @@ namespace Telrovia.Common.Lookups
         public const int PostcardAddress = 12;
         public const int PrimaryNumberTextCard = 13;
         public const int SecondaryNumberTextCard = 14;
-        public const int MobileNumberTextCard = 15;  public static string GetValue(int id)
+        public const int MobileNumberTextCard = 15;
+
+        public static string GetValue(int id)
         {
             // An unknown id gives an empty string rather than null, so callers can show the result
             // without a null check.
@@ -50,7 +52,10 @@ namespace Telrovia.Common.Lookups
         public static string GetDescription(string value)
         {
             var plan = GetLookup(value);
-            return plan != null ? plan.Description : string.Empty;  }  public static NotifyPlanTypeLookup GetLookup(int id)
+            return plan != null ? plan.Description : string.Empty;
+        }
+
+        public static NotifyPlanTypeLookup GetLookup(int id)
         {
             // FirstOrDefault returns the first entry with a matching Id, so a duplicate Id would
             // hide the later entry. An unknown id gives null.
@@ -61,7 +66,8 @@ namespace Telrovia.Common.Lookups
         {
             // The match is exact and case-sensitive ("email" does not find "Email"). A null or
             // unknown value gives null.
-            return NotifyPlanTypes.FirstOrDefault(l => l.Value == value);  }
+            return NotifyPlanTypes.FirstOrDefault(l => l.Value == value);
+        }
 
         public static readonly NotifyPlanTypeLookup PrimaryNumberVoiceType = new NotifyPlanTypeLookup() {Id = PrimaryNumberVoice, Value = "PrimaryNumberVoice", Description = "Primary Phone Number (Voice)", NotifyDeliveryTypeId = 1};
         public static readonly NotifyPlanTypeLookup SecondaryNumberVoiceType = new NotifyPlanTypeLookup() {Id = SecondaryNumberVoice, Value = "SecondaryNumberVoice", Description = "Secondary Phone Number (Voice)", NotifyDeliveryTypeId = 1};

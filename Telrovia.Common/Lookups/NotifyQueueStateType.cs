@@ -56,7 +56,10 @@ namespace Telrovia.Common.Lookups
         public static string GetDescription(string value)
         {
             var type = GetLookup(value);
-            return type != null ? type.Description : string.Empty;  }  public static NotifyQueueStateTypeLookup GetLookup(int id)
+            return type != null ? type.Description : string.Empty;
+        }
+
+        public static NotifyQueueStateTypeLookup GetLookup(int id)
         {
             // With a duplicate Id, only the first listed entry is ever returned.
             return NotifyQueueStateTypes.FirstOrDefault(l => l.Id == id);
@@ -64,7 +67,8 @@ namespace Telrovia.Common.Lookups
 
         public static NotifyQueueStateTypeLookup GetLookup(string value)
         {
-            return NotifyQueueStateTypes.FirstOrDefault(l => l.Value == value);  }
+            return NotifyQueueStateTypes.FirstOrDefault(l => l.Value == value);
+        }
 
         public static readonly NotifyQueueStateTypeLookup RuleMatchedType = new NotifyQueueStateTypeLookup() {Id = RuleMatched, Value = "RuleMatched", Description = "Rule Matched"};
         public static readonly NotifyQueueStateTypeLookup ScheduledType = new NotifyQueueStateTypeLookup() {Id = Scheduled, Value = "Scheduled", Description = "Scheduled"};
