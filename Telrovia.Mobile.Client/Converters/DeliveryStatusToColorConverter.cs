@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using Telrovia.Common.Lookups;
 using Xamarin.Forms;
 
 namespace Telrovia.Mobile.Client.Converters
@@ -16,15 +17,15 @@ namespace Telrovia.Mobile.Client.Converters
                 // shows gray.
                 var deliveryStatus = (int) value;
 
-                // Codes 2, 3 and 4 get distinct colors; every other code, including unknown future
-                // ones, is gray.
+                // AttemptedPending, CompleteSystem and CompleteUser get distinct colors; every other
+                // code, including unknown future ones, is gray.
                 switch (deliveryStatus)
                 {
-                    case 2:
+                    case AppointmentDeliveryStateType.AttemptedPending:
                         return Color.Blue;
-                    case 4:
+                    case AppointmentDeliveryStateType.CompleteSystem:
                         return Color.LightGreen;
-                    case 3:
+                    case AppointmentDeliveryStateType.CompleteUser:
                         return Color.DarkGreen;
                     default:
                         return Color.Gray;
