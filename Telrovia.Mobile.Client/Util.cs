@@ -156,9 +156,9 @@ namespace Telrovia.Mobile.Client
                 {
                     return _xHelper;
                 }
-                object loader;
-                Application.Current.Resources.TryGetValue("XHelper", out loader);
-                _xHelper = loader as XamlHelper;
+                object resource;
+                Application.Current.Resources.TryGetValue("XHelper", out resource);
+                _xHelper = resource as XamlHelper;
                 return _xHelper;
             }
         }

@@ -28,28 +28,28 @@ namespace Telrovia.Mobile.Client.Models
         #region Constructors
 
         /// <summary>
-        /// Copies each field from sub one by one, so a field added to GenericItem stays at its
+        /// Copies each field from item one by one, so a field added to GenericItem stays at its
         /// default here until it is added to this list.
         /// </summary>
-        public GenericListItem(GenericItem sub, ObservableCollection<GenericListItem> containingCollection, GenericItemType itemType)
+        public GenericListItem(GenericItem item, ObservableCollection<GenericListItem> containingCollection, GenericItemType itemType)
         {
-            Date = sub.Date;
-            Description = sub.Description;
-            GenericDateTime1 = sub.GenericDateTime1;
-            GenericDateTime2 = sub.GenericDateTime2;
-            GenericDateTime3 = sub.GenericDateTime3;
-            GenericNumber1 = sub.GenericNumber1;
-            GenericNumber2 = sub.GenericNumber2;
-            GenericNumber3 = sub.GenericNumber3;
-            GenericString1 = sub.GenericString1;
-            GenericString2 = sub.GenericString2;
-            GenericString3 = sub.GenericString3;
-            GuidId = sub.GuidId;
-            Id = sub.Id;
-            Money = sub.Money;
-            Name = sub.Name;
-            Url = sub.Url;
-            UserName = sub.UserName;
+            Date = item.Date;
+            Description = item.Description;
+            GenericDateTime1 = item.GenericDateTime1;
+            GenericDateTime2 = item.GenericDateTime2;
+            GenericDateTime3 = item.GenericDateTime3;
+            GenericNumber1 = item.GenericNumber1;
+            GenericNumber2 = item.GenericNumber2;
+            GenericNumber3 = item.GenericNumber3;
+            GenericString1 = item.GenericString1;
+            GenericString2 = item.GenericString2;
+            GenericString3 = item.GenericString3;
+            GuidId = item.GuidId;
+            Id = item.Id;
+            Money = item.Money;
+            Name = item.Name;
+            Url = item.Url;
+            UserName = item.UserName;
 
             _containingCollection = containingCollection;
             _itemType = itemType;
