@@ -53,52 +53,26 @@ namespace Telrovia.Common.Lookups {
 
         public static readonly ClientTabToolbarTypeLookup DashboardSaveAllType;
         
-        /// <summary>
-        /// This value, 11, is also used as a plain number elsewhere in the class. Every Help entry
-        /// sets ClientToolbarTypeId = GenericBrowserNew, and several entries set ClientTabTypeId to
-        /// it. Renumbering this constant changes all of those fields, not just this entry's Id.
-        /// </summary>
         public const int GenericBrowserNew = 11;
 
         public static readonly ClientTabToolbarTypeLookup GenericBrowserNewType;
         
-        /// <summary>
-        /// This value, 12, is reused as the ClientToolbarTypeId of every SaveAll entry. Renumbering
-        /// it moves all of those entries to a different toolbar id.
-        /// </summary>
         public const int GenericBrowserOpen = 12;
 
         public static readonly ClientTabToolbarTypeLookup GenericBrowserOpenType;
         
-        /// <summary>
-        /// This value, 13, is reused as the ClientTabTypeId of every GenericBrowser entry and as
-        /// the ClientToolbarTypeId of the Import entries. Changing it changes those fields too.
-        /// </summary>
         public const int GenericBrowserDelete = 13;
 
         public static readonly ClientTabToolbarTypeLookup GenericBrowserDeleteType;
         
-        /// <summary>
-        /// This value, 15, is reused as the ClientTabTypeId of the AppointmentsBrowser entries and
-        /// as the ClientToolbarTypeId of GenericBrowserCopy.
-        /// </summary>
         public const int GenericBrowserHelp = 15;
 
         public static readonly ClientTabToolbarTypeLookup GenericBrowserHelpType;
         
-        /// <summary>
-        /// This value, 16, is reused as the ClientToolbarTypeId of every RunWizard entry,
-        /// TextAppWiz and DashboardRunWizard, and as the ClientTabTypeId of the MsgBuilderDashboard
-        /// entries.
-        /// </summary>
         public const int GenericBrowserSaveAll = 16;
 
         public static readonly ClientTabToolbarTypeLookup GenericBrowserSaveAllType;
         
-        /// <summary>
-        /// This value, 17, is reused as the ClientToolbarTypeId of every Refresh entry and as the
-        /// ClientTabTypeId of the RulesDashboard entries.
-        /// </summary>
         public const int PromptSave = 17;
 
         public static readonly ClientTabToolbarTypeLookup PromptSaveType;
@@ -115,20 +89,10 @@ namespace Telrovia.Common.Lookups {
 
         public static readonly ClientTabToolbarTypeLookup PromptHelpType;
         
-        /// <summary>
-        /// This value, 21, is reused as the ClientTabTypeId of the Credits entries. The
-        /// neighbouring Prompt constants serve the same way for other screens: 18 for
-        /// DataDashboard, 19 for ConfigurationDashboard and 20 for ImportExport.
-        /// </summary>
         public const int PromptSaveAll = 21;
 
         public static readonly ClientTabToolbarTypeLookup PromptSaveAllType;
         
-        /// <summary>
-        /// The DataMapping constants, 22 to 25, are reused as toolbar ids by the Play, Pause and
-        /// Rewind entries and by ContactsBrowserEnqueueNow. They are also reused as tab ids by the
-        /// Referrals, DoNotContact and QueueStatus entries.
-        /// </summary>
         public const int DataMappingSave = 22;
 
         public static readonly ClientTabToolbarTypeLookup DataMappingSaveType;
@@ -145,11 +109,6 @@ namespace Telrovia.Common.Lookups {
 
         public static readonly ClientTabToolbarTypeLookup DataMappingHelpType;
         
-        /// <summary>
-        /// The ResponseLibrary constants, 26 to 29, are reused as tab ids by the Mailbox,
-        /// ManageMail and ReportSubscription entries. They are also reused as toolbar ids by
-        /// HelpViewExternal, the Download entries and SupportCaseCloseCase.
-        /// </summary>
         public const int ResponseLibrarySave = 26;
 
         public static readonly ClientTabToolbarTypeLookup ResponseLibrarySaveType;
@@ -166,11 +125,6 @@ namespace Telrovia.Common.Lookups {
 
         public static readonly ClientTabToolbarTypeLookup ResponseLibraryHelpType;
         
-        /// <summary>
-        /// The OutboundRule constants, 30 to 33, are reused as toolbar ids by the Print entries,
-        /// ContactsBrowserClearContacts, TextAppEdit and the Preview entries. They are also reused
-        /// as tab ids by the Group entries and HelpViewExternal.
-        /// </summary>
         public const int OutboundRuleSave = 30;
 
         public static readonly ClientTabToolbarTypeLookup OutboundRuleSaveType;
@@ -187,11 +141,6 @@ namespace Telrovia.Common.Lookups {
 
         public static readonly ClientTabToolbarTypeLookup OutboundRuleHelpType;
         
-        /// <summary>
-        /// The ContactsBrowser constants, 34, 35, 36, 38 and 39, are reused as tab ids by the
-        /// WrittenMessage, PortalConfig, TextApp, CustomReport and ReportArchive entries.
-        /// CopyToTest also uses 34 as its toolbar id.
-        /// </summary>
         public const int ContactsBrowserNew = 34;
 
         public static readonly ClientTabToolbarTypeLookup ContactsBrowserNewType;
@@ -212,11 +161,6 @@ namespace Telrovia.Common.Lookups {
 
         public static readonly ClientTabToolbarTypeLookup ContactsBrowserSaveAllType;
         
-        /// <summary>
-        /// The AppointmentsBrowser constants, 44 and 45, and ReportsHelp, 46, are reused as tab ids
-        /// by the TelroviaSecure, AppointmentsList and Postcard entries. Renumbering them moves
-        /// those entries to other screens.
-        /// </summary>
         public const int AppointmentsBrowserHelp = 44;
 
         public static readonly ClientTabToolbarTypeLookup AppointmentsBrowserHelpType;
